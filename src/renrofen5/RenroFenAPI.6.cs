@@ -427,9 +427,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFileVersionsOperationCompleted(object arg) {
-            if ((this.getDocmanFileVersionsCompleted != null)) {
+            if ((this.cu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFileVersionsCompleted(this, new getDocmanFileVersionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cu(this, new getDocmanFileVersionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -461,9 +461,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFileVersionArrayOperationCompleted(object arg) {
-            if ((this.getDocmanFileVersionArrayCompleted != null)) {
+            if ((this.cv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFileVersionArrayCompleted(this, new getDocmanFileVersionArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cv(this, new getDocmanFileVersionArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -494,9 +494,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.getDocmanFileVersionCompleted != null)) {
+            if ((this.cw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFileVersionCompleted(this, new getDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cw(this, new getDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -526,9 +526,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OndeleteDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.deleteDocmanFileVersionCompleted != null)) {
+            if ((this.cx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteDocmanFileVersionCompleted(this, new deleteDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cx(this, new deleteDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,9 +560,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OnaddDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.addDocmanFileVersionCompleted != null)) {
+            if ((this.cy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addDocmanFileVersionCompleted(this, new addDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cy(this, new addDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -592,9 +592,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFoldersOperationCompleted(object arg) {
-            if ((this.getDocmanFoldersCompleted != null)) {
+            if ((this.cz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFoldersCompleted(this, new getDocmanFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cz(this, new getDocmanFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -626,9 +626,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFolderArrayOperationCompleted(object arg) {
-            if ((this.getDocmanFolderArrayCompleted != null)) {
+            if ((this.da != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFolderArrayCompleted(this, new getDocmanFolderArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.da(this, new getDocmanFolderArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -658,9 +658,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFolderOperationCompleted(object arg) {
-            if ((this.getDocmanFolderCompleted != null)) {
+            if ((this.db != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFolderCompleted(this, new getDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.db(this, new getDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -694,9 +694,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OndeleteDocmanFolderOperationCompleted(object arg) {
-            if ((this.deleteDocmanFolderCompleted != null)) {
+            if ((this.dc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteDocmanFolderCompleted(this, new deleteDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dc(this, new deleteDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

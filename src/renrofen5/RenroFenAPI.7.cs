@@ -70,11 +70,11 @@ namespace IxtaVan.renrofen5 {
         private void OnaddTrackerExtraFieldElementOperationCompleted(object arg) {
             // If nobody has subscribed, the result is dropped without notice, and so is any error
             // or cancellation.
-            if ((this.addTrackerExtraFieldElementCompleted != null)) {
+            if ((this.dv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on unchanged, so a handler must check them before
                 // it reads the result.
-                this.addTrackerExtraFieldElementCompleted(this, new addTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dv(this, new addTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerExtraFieldDatasOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldDatasCompleted != null)) {
+            if ((this.getTrackerExtraFieldDatasCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldDatasCompleted(this, new getTrackerExtraFieldDatasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldDatasCompletedEvent(this, new getTrackerExtraFieldDatasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerExtraFieldDataOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldDataCompleted != null)) {
+            if ((this.getTrackerExtraFieldDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldDataCompleted(this, new getTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldDataCompletedEvent(this, new getTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +194,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerExtraFieldDataOperationCompleted(object arg) {
-            if ((this.updateTrackerExtraFieldDataCompleted != null)) {
+            if ((this.updateTrackerExtraFieldDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerExtraFieldDataCompleted(this, new updateTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerExtraFieldDataCompletedEvent(this, new updateTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerExtraFieldDataOperationCompleted(object arg) {
-            if ((this.addTrackerExtraFieldDataCompleted != null)) {
+            if ((this.addTrackerExtraFieldDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerExtraFieldDataCompleted(this, new addTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerExtraFieldDataCompletedEvent(this, new addTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemByExtraFieldDataOperationCompleted(object arg) {
-            if ((this.getTrackerItemByExtraFieldDataCompleted != null)) {
+            if ((this.getTrackerItemByExtraFieldDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemByExtraFieldDataCompleted(this, new getTrackerItemByExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemByExtraFieldDataCompletedEvent(this, new getTrackerItemByExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsNewerThanExtraFieldOperationCompleted(object arg) {
-            if ((this.getTrackerItemsNewerThanExtraFieldCompleted != null)) {
+            if ((this.getTrackerItemsNewerThanExtraFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsNewerThanExtraFieldCompleted(this, new getTrackerItemsNewerThanExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsNewerThanExtraFieldCompletedEvent(this, new getTrackerItemsNewerThanExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemAssigneesOperationCompleted(object arg) {
-            if ((this.getTrackerItemAssigneesCompleted != null)) {
+            if ((this.getTrackerItemAssigneesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemAssigneesCompleted(this, new getTrackerItemAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemAssigneesCompletedEvent(this, new getTrackerItemAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +374,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerItemAssigneeOperationCompleted(object arg) {
-            if ((this.deleteTrackerItemAssigneeCompleted != null)) {
+            if ((this.deleteTrackerItemAssigneeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerItemAssigneeCompleted(this, new deleteTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemAssigneeCompletedEvent(this, new deleteTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerItemAssigneeOperationCompleted(object arg) {
-            if ((this.updateTrackerItemAssigneeCompleted != null)) {
+            if ((this.updateTrackerItemAssigneeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerItemAssigneeCompleted(this, new updateTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerItemAssigneeCompletedEvent(this, new updateTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerItemAssigneeOperationCompleted(object arg) {
-            if ((this.addTrackerItemAssigneeCompleted != null)) {
+            if ((this.addTrackerItemAssigneeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerItemAssigneeCompleted(this, new addTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemAssigneeCompletedEvent(this, new addTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemMessagesOperationCompleted(object arg) {
-            if ((this.getTrackerItemMessagesCompleted != null)) {
+            if ((this.getTrackerItemMessagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemMessagesCompleted(this, new getTrackerItemMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemMessagesCompletedEvent(this, new getTrackerItemMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -525,9 +525,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemMessageArrayOperationCompleted(object arg) {
-            if ((this.getTrackerItemMessageArrayCompleted != null)) {
+            if ((this.getTrackerItemMessageArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemMessageArrayCompleted(this, new getTrackerItemMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemMessageArrayCompletedEvent(this, new getTrackerItemMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,9 +559,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemMessageOperationCompleted(object arg) {
-            if ((this.getTrackerItemMessageCompleted != null)) {
+            if ((this.getTrackerItemMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemMessageCompleted(this, new getTrackerItemMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemMessageCompletedEvent(this, new getTrackerItemMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -593,9 +593,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerItemMessageOperationCompleted(object arg) {
-            if ((this.deleteTrackerItemMessageCompleted != null)) {
+            if ((this.deleteTrackerItemMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerItemMessageCompleted(this, new deleteTrackerItemMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemMessageCompletedEvent(this, new deleteTrackerItemMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -632,9 +632,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerItemMessageOperationCompleted(object arg) {
-            if ((this.addTrackerItemMessageCompleted != null)) {
+            if ((this.addTrackerItemMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerItemMessageCompleted(this, new addTrackerItemMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemMessageCompletedEvent(this, new addTrackerItemMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

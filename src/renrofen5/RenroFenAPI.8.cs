@@ -60,11 +60,11 @@ namespace IxtaVan.renrofen5
         private void OngetTrackerItemScmCommitsOperationCompleted(object arg) {
             // With no subscriber, the reply is dropped without notice, and that includes any Error
             // it carries.
-            if ((this.getTrackerItemScmCommitsCompleted != null)) {
+            if ((this.getTrackerItemScmCommitsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged, so a server fault
                 // reaches the handler through Error instead of being thrown here.
-                this.getTrackerItemScmCommitsCompleted(this, new getTrackerItemScmCommitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemScmCommitsCompletedEvent(this, new getTrackerItemScmCommitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace IxtaVan.renrofen5
         /// Raised on the captured context. The handler sees failures only through Error.
         /// </summary>
         private void OngetTrackerItemTimesOperationCompleted(object arg) {
-            if ((this.getTrackerItemTimesCompleted != null)) {
+            if ((this.getTrackerItemTimesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemTimesCompleted(this, new getTrackerItemTimesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemTimesCompletedEvent(this, new getTrackerItemTimesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace IxtaVan.renrofen5
         /// If no handler is attached when this runs, the result is discarded.
         /// </summary>
         private void OngetTrackerItemTimeArrayOperationCompleted(object arg) {
-            if ((this.getTrackerItemTimeArrayCompleted != null)) {
+            if ((this.getTrackerItemTimeArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemTimeArrayCompleted(this, new getTrackerItemTimeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemTimeArrayCompletedEvent(this, new getTrackerItemTimeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace IxtaVan.renrofen5
         /// Called on the captured context once the reply, fault or cancellation is known.
         /// </summary>
         private void OngetTrackerItemTimeOperationCompleted(object arg) {
-            if ((this.getTrackerItemTimeCompleted != null)) {
+            if ((this.getTrackerItemTimeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemTimeCompleted(this, new getTrackerItemTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemTimeCompletedEvent(this, new getTrackerItemTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace IxtaVan.renrofen5
         /// unnoticed.
         /// </summary>
         private void OndeleteTrackerItemTimeOperationCompleted(object arg) {
-            if ((this.deleteTrackerItemTimeCompleted != null)) {
+            if ((this.deleteTrackerItemTimeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerItemTimeCompleted(this, new deleteTrackerItemTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemTimeCompletedEvent(this, new deleteTrackerItemTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace IxtaVan.renrofen5
         /// result is left to the event args.
         /// </summary>
         private void OnupdateTrackerItemTimeOperationCompleted(object arg) {
-            if ((this.updateTrackerItemTimeCompleted != null)) {
+            if ((this.updateTrackerItemTimeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerItemTimeCompleted(this, new updateTrackerItemTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerItemTimeCompletedEvent(this, new updateTrackerItemTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +337,9 @@ namespace IxtaVan.renrofen5
         /// Subscribers to addTrackerItemTimeCompleted get the new value or the fault.
         /// </summary>
         private void OnaddTrackerItemTimeOperationCompleted(object arg) {
-            if ((this.addTrackerItemTimeCompleted != null)) {
+            if ((this.addTrackerItemTimeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerItemTimeCompleted(this, new addTrackerItemTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemTimeCompletedEvent(this, new addTrackerItemTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace IxtaVan.renrofen5
         /// The result array reaches the handler through the event args.
         /// </summary>
         private void OngetTrackerMyQueuesOperationCompleted(object arg) {
-            if ((this.getTrackerMyQueuesCompleted != null)) {
+            if ((this.getTrackerMyQueuesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerMyQueuesCompleted(this, new getTrackerMyQueuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerMyQueuesCompletedEvent(this, new getTrackerMyQueuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace IxtaVan.renrofen5
         /// Completion for queue additions. It is silent when nobody subscribes.
         /// </summary>
         private void OnaddTrackerMyQueueOperationCompleted(object arg) {
-            if ((this.addTrackerMyQueueCompleted != null)) {
+            if ((this.addTrackerMyQueueCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerMyQueueCompleted(this, new addTrackerMyQueueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerMyQueueCompletedEvent(this, new addTrackerMyQueueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace IxtaVan.renrofen5
         /// The duplicates array or fault reaches subscribers on the captured context.
         /// </summary>
         private void OngetTrackerItemDuplicatesOperationCompleted(object arg) {
-            if ((this.getTrackerItemDuplicatesCompleted != null)) {
+            if ((this.getTrackerItemDuplicatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemDuplicatesCompleted(this, new getTrackerItemDuplicatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemDuplicatesCompletedEvent(this, new getTrackerItemDuplicatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,9 +492,9 @@ namespace IxtaVan.renrofen5
         /// Result and fault reach handlers only through the event.
         /// </summary>
         private void OnaddTrackerItemDuplicateOperationCompleted(object arg) {
-            if ((this.addTrackerItemDuplicateCompleted != null)) {
+            if ((this.ev != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerItemDuplicateCompleted(this, new addTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ev(this, new addTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace IxtaVan.renrofen5
         /// Completion for duplicate removal.
         /// </summary>
         private void OndeleteTrackerItemDuplicateOperationCompleted(object arg) {
-            if ((this.deleteTrackerItemDuplicateCompleted != null)) {
+            if ((this.ew != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerItemDuplicateCompleted(this, new deleteTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ew(this, new deleteTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,9 +571,9 @@ namespace IxtaVan.renrofen5
         /// Relations reach handlers as the first result.
         /// </summary>
         private void OngetTrackerItemRelationsOperationCompleted(object arg) {
-            if ((this.getTrackerItemRelationsCompleted != null)) {
+            if ((this.ex != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemRelationsCompleted(this, new getTrackerItemRelationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ex(this, new getTrackerItemRelationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -609,9 +609,9 @@ namespace IxtaVan.renrofen5
         /// Completion for relation removal.
         /// </summary>
         private void OndeleteTrackerItemRelationOperationCompleted(object arg) {
-            if ((this.deleteTrackerItemRelationCompleted != null)) {
+            if ((this.ey != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerItemRelationCompleted(this, new deleteTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ey(this, new deleteTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -649,9 +649,9 @@ namespace IxtaVan.renrofen5
         /// Completion for relation additions.
         /// </summary>
         private void OnaddTrackerItemRelationOperationCompleted(object arg) {
-            if ((this.addTrackerItemRelationCompleted != null)) {
+            if ((this.ez != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerItemRelationCompleted(this, new addTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ez(this, new addTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -711,9 +711,9 @@ namespace IxtaVan.renrofen5
         /// The list of items reaches subscribers on the captured context.
         /// </summary>
         private void OngetTrackerItemsOperationCompleted(object arg) {
-            if ((this.getTrackerItemsCompleted != null)) {
+            if ((this.fa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsCompleted(this, new getTrackerItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fa(this, new getTrackerItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -5,10 +5,6 @@ namespace IxtaVan.renrofen5 {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RenroFenAPIBinding", Namespace="http://gforgegroup.com")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Association))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolAssignee))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolBuildChangeUser))]
@@ -53,9 +49,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsFullOperationCompleted(object arg) {
-            if ((this.getTrackerItemsFullCompleted != null)) {
+            if ((this.fb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsFullCompleted(this, new getTrackerItemsFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fb(this, new getTrackerItemsFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,9 +78,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemArrayOperationCompleted(object arg) {
-            if ((this.getTrackerItemArrayCompleted != null)) {
+            if ((this.fc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemArrayCompleted(this, new getTrackerItemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fc(this, new getTrackerItemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +107,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemOperationCompleted(object arg) {
-            if ((this.getTrackerItemCompleted != null)) {
+            if ((this.fd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemCompleted(this, new getTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fd(this, new getTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +136,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemFullOperationCompleted(object arg) {
-            if ((this.getTrackerItemFullCompleted != null)) {
+            if ((this.fe != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemFullCompleted(this, new getTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fe(this, new getTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +165,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerItemOperationCompleted(object arg) {
-            if ((this.deleteTrackerItemCompleted != null)) {
+            if ((this.ff != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerItemCompleted(this, new deleteTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ff(this, new deleteTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +214,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerItemFullOperationCompleted(object arg) {
-            if ((this.updateTrackerItemFullCompleted != null)) {
+            if ((this.fg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerItemFullCompleted(this, new updateTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fg(this, new updateTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,9 +259,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerItemOperationCompleted(object arg) {
-            if ((this.addTrackerItemCompleted != null)) {
+            if ((this.fh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerItemCompleted(this, new addTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fh(this, new addTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +308,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerItemFullOperationCompleted(object arg) {
-            if ((this.addTrackerItemFullCompleted != null)) {
+            if ((this.fi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerItemFullCompleted(this, new addTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fi(this, new addTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +345,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsShortOperationCompleted(object arg) {
-            if ((this.getTrackerItemsShortCompleted != null)) {
+            if ((this.fj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsShortCompleted(this, new getTrackerItemsShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fj(this, new getTrackerItemsShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +380,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetSubItemsOperationCompleted(object arg) {
-            if ((this.getSubItemsCompleted != null)) {
+            if ((this.fk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSubItemsCompleted(this, new getSubItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fk(this, new getSubItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +415,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerQuerysOperationCompleted(object arg) {
-            if ((this.getTrackerQuerysCompleted != null)) {
+            if ((this.fl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerQuerysCompleted(this, new getTrackerQuerysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fl(this, new getTrackerQuerysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +444,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerQueryArrayOperationCompleted(object arg) {
-            if ((this.getTrackerQueryArrayCompleted != null)) {
+            if ((this.fm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerQueryArrayCompleted(this, new getTrackerQueryArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fm(this, new getTrackerQueryArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +473,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerQueryOperationCompleted(object arg) {
-            if ((this.getTrackerQueryCompleted != null)) {
+            if ((this.fn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerQueryCompleted(this, new getTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fn(this, new getTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +506,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsByQueryIdOperationCompleted(object arg) {
-            if ((this.getTrackerItemsByQueryIdCompleted != null)) {
+            if ((this.fo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsByQueryIdCompleted(this, new getTrackerItemsByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fo(this, new getTrackerItemsByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +539,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsFullByQueryIdOperationCompleted(object arg) {
-            if ((this.getTrackerItemsFullByQueryIdCompleted != null)) {
+            if ((this.fp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsFullByQueryIdCompleted(this, new getTrackerItemsFullByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fp(this, new getTrackerItemsFullByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,9 +568,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerQueryOperationCompleted(object arg) {
-            if ((this.deleteTrackerQueryCompleted != null)) {
+            if ((this.fq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerQueryCompleted(this, new deleteTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fq(this, new deleteTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +601,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerQueryOperationCompleted(object arg) {
-            if ((this.updateTrackerQueryCompleted != null)) {
+            if ((this.fr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerQueryCompleted(this, new updateTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fr(this, new updateTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

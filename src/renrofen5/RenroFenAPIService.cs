@@ -45,13 +45,13 @@ namespace IxtaVan.renrofen5
 		/// and any Error are dropped silently, so failures go unseen.
 		/// </summary>
 		private void OngetCruisecontrolAssigneesOperationCompleted(object arg) {
-			if ((this.getCruisecontrolAssigneesCompleted != null)) {
+			if ((this.gk != null)) {
 				// The framework always passes InvokeCompletedEventArgs to this callback, so the
 				// cast cannot fail here.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Error, Cancelled and UserState are passed through unchanged. Reading Result on
 				// the new args rethrows Error if it is set, so handlers should check Error first.
-				this.getCruisecontrolAssigneesCompleted(this, new getCruisecontrolAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gk(this, new getCruisecontrolAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -81,9 +81,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OnaddCruisecontrolAssigneeOperationCompleted(object arg) {
-			if ((this.addCruisecontrolAssigneeCompleted != null)) {
+			if ((this.gl != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.addCruisecontrolAssigneeCompleted(this, new addCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gl(this, new addCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -111,9 +111,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OndeleteCruisecontrolAssigneeOperationCompleted(object arg) {
-			if ((this.deleteCruisecontrolAssigneeCompleted != null)) {
+			if ((this.gm != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.deleteCruisecontrolAssigneeCompleted(this, new deleteCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gm(this, new deleteCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -141,9 +141,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolBuildChangeUsersOperationCompleted(object arg) {
-			if ((this.getCruisecontrolBuildChangeUsersCompleted != null)) {
+			if ((this.gn != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.getCruisecontrolBuildChangeUsersCompleted(this, new getCruisecontrolBuildChangeUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gn(this, new getCruisecontrolBuildChangeUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -169,9 +169,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OnaddCruisecontrolBuildChangeUserOperationCompleted(object arg) {
-			if ((this.addCruisecontrolBuildChangeUserCompleted != null)) {
+			if ((this.go != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.addCruisecontrolBuildChangeUserCompleted(this, new addCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.go(this, new addCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -197,9 +197,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OndeleteCruisecontrolBuildChangeUserOperationCompleted(object arg) {
-			if ((this.deleteCruisecontrolBuildChangeUserCompleted != null)) {
+			if ((this.gp != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.deleteCruisecontrolBuildChangeUserCompleted(this, new deleteCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gp(this, new deleteCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -228,9 +228,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolBuildsOperationCompleted(object arg) {
-			if ((this.getCruisecontrolBuildsCompleted != null)) {
+			if ((this.gq != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.getCruisecontrolBuildsCompleted(this, new getCruisecontrolBuildsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gq(this, new getCruisecontrolBuildsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -262,9 +262,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolBuildArrayOperationCompleted(object arg) {
-			if ((this.getCruisecontrolBuildArrayCompleted != null)) {
+			if ((this.gr != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.getCruisecontrolBuildArrayCompleted(this, new getCruisecontrolBuildArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gr(this, new getCruisecontrolBuildArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -294,9 +294,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolBuildOperationCompleted(object arg) {
-			if ((this.getCruisecontrolBuildCompleted != null)) {
+			if ((this.gs != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.getCruisecontrolBuildCompleted(this, new getCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gs(this, new getCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -324,9 +324,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OndeleteCruisecontrolBuildOperationCompleted(object arg) {
-			if ((this.deleteCruisecontrolBuildCompleted != null)) {
+			if ((this.gt != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.deleteCruisecontrolBuildCompleted(this, new deleteCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gt(this, new deleteCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -366,9 +366,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OnupdateCruisecontrolBuildOperationCompleted(object arg) {
-			if ((this.updateCruisecontrolBuildCompleted != null)) {
+			if ((this.gu != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.updateCruisecontrolBuildCompleted(this, new updateCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gu(this, new updateCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -408,9 +408,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OnaddCruisecontrolBuildOperationCompleted(object arg) {
-			if ((this.addCruisecontrolBuildCompleted != null)) {
+			if ((this.gv != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.addCruisecontrolBuildCompleted(this, new addCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gv(this, new addCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -438,9 +438,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolDefectsOperationCompleted(object arg) {
-			if ((this.getCruisecontrolDefectsCompleted != null)) {
+			if ((this.gw != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.getCruisecontrolDefectsCompleted(this, new getCruisecontrolDefectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gw(this, new getCruisecontrolDefectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -471,9 +471,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolDefectArrayOperationCompleted(object arg) {
-			if ((this.getCruisecontrolDefectArrayCompleted != null)) {
+			if ((this.gx != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.getCruisecontrolDefectArrayCompleted(this, new getCruisecontrolDefectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gx(this, new getCruisecontrolDefectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -501,9 +501,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolDefectOperationCompleted(object arg) {
-			if ((this.getCruisecontrolDefectCompleted != null)) {
+			if ((this.gy != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.getCruisecontrolDefectCompleted(this, new getCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gy(this, new getCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -532,9 +532,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OndeleteCruisecontrolDefectOperationCompleted(object arg) {
-			if ((this.deleteCruisecontrolDefectCompleted != null)) {
+			if ((this.gz != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.deleteCruisecontrolDefectCompleted(this, new deleteCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.gz(this, new deleteCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -1,4 +1,4 @@
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -8,7 +8,7 @@ namespace IxtaVan.gforge5 {
     
     
     /// <remarks/>
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         public void updateForumAsync(string sessionHash, int forum_id, string section, int ref_id, string forum_name, bool is_public, string description, string send_all_posts_to, int moderation_level, bool show_associations_tab, bool show_tags_tab, object userState) {
@@ -152,9 +152,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetForumThreadsOperationCompleted(object arg) {
-            if ((this.hv != null)) {
+            if ((this.getForumThreadsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hv(this, new getForumThreadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumThreadsCompleted(this, new getForumThreadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetForumThreadArrayOperationCompleted(object arg) {
-            if ((this.hw != null)) {
+            if ((this.getForumThreadArrayCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hw(this, new getForumThreadArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumThreadArrayCompleted(this, new getForumThreadArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetForumThreadOperationCompleted(object arg) {
-            if ((this.hx != null)) {
+            if ((this.getForumThreadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hx(this, new getForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumThreadCompleted(this, new getForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnupdateForumThreadOperationCompleted(object arg) {
-            if ((this.hy != null)) {
+            if ((this.updateForumThreadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hy(this, new updateForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateForumThreadCompleted(this, new updateForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnaddForumThreadOperationCompleted(object arg) {
-            if ((this.hz != null)) {
+            if ((this.addForumThreadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hz(this, new addForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addForumThreadCompleted(this, new addForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteForumThreadOperationCompleted(object arg) {
-            if ((this.ia != null)) {
+            if ((this.deleteForumThreadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ia(this, new deleteForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteForumThreadCompleted(this, new deleteForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetForumMessagesOperationCompleted(object arg) {
-            if ((this.ib != null)) {
+            if ((this.getForumMessagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ib(this, new getForumMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumMessagesCompleted(this, new getForumMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetForumMessageArrayOperationCompleted(object arg) {
-            if ((this.ic != null)) {
+            if ((this.getForumMessageArrayCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new getForumMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumMessageArrayCompleted(this, new getForumMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetForumMessageOperationCompleted(object arg) {
-            if ((this.ie != null)) {
+            if ((this.getForumMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new getForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumMessageCompleted(this, new getForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -468,9 +468,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnupdateForumMessageOperationCompleted(object arg) {
-            if ((this.ig != null)) {
+            if ((this.updateForumMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ig(this, new updateForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateForumMessageCompleted(this, new updateForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +512,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnaddForumMessageOperationCompleted(object arg) {
-            if ((this.ih != null)) {
+            if ((this.addForumMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ih(this, new addForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addForumMessageCompleted(this, new addForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -544,9 +544,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteForumMessageOperationCompleted(object arg) {
-            if ((this.ii != null)) {
+            if ((this.deleteForumMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ii(this, new deleteForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteForumMessageCompleted(this, new deleteForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

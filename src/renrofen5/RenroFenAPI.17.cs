@@ -1,12 +1,12 @@
 #pragma warning disable 1591
 
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.Web.Services;
     
     
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
         /// Invoke finds this method by the name passed as its first argument and reads this
@@ -64,11 +64,11 @@ namespace IxtaVan.gforge5 {
         /// async call goes unnoticed.
         /// </summary>
         private void OnupdateDocmanFolderOperationCompleted(object arg) {
-            if ((this.updateDocmanFolderCompleted != null)) {
+            if ((this.dd != null)) {
                 // The framework always passes InvokeCompletedEventArgs to this callback, so the
                 // cast holds. Results is unset when Error is non-null or Cancelled is true.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateDocmanFolderCompleted(this, new updateDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dd(this, new updateDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnaddDocmanFolderOperationCompleted(object arg) {
-            if ((this.addDocmanFolderCompleted != null)) {
+            if ((this.de != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addDocmanFolderCompleted(this, new addDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.de(this, new addDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnsetDocmanProjectSettingsOperationCompleted(object arg) {
-            if ((this.setDocmanProjectSettingsCompleted != null)) {
+            if ((this.dg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setDocmanProjectSettingsCompleted(this, new setDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dg(this, new setDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetDocmanProjectSettingsOperationCompleted(object arg) {
-            if ((this.getDocmanProjectSettingsCompleted != null)) {
+            if ((this.dh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanProjectSettingsCompleted(this, new getDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dh(this, new getDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerExtraFieldsOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldsCompleted != null)) {
+            if ((this.di != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldsCompleted(this, new getTrackerExtraFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.di(this, new getTrackerExtraFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerExtraFieldArrayOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldArrayCompleted != null)) {
+            if ((this.dj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldArrayCompleted(this, new getTrackerExtraFieldArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dj(this, new getTrackerExtraFieldArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldCompleted != null)) {
+            if ((this.dk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldCompleted(this, new getTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dk(this, new getTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.deleteTrackerExtraFieldCompleted != null)) {
+            if ((this.dl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerExtraFieldCompleted(this, new deleteTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dl(this, new deleteTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnupdateTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.updateTrackerExtraFieldCompleted != null)) {
+            if ((this.dm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerExtraFieldCompleted(this, new updateTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dm(this, new updateTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnaddTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.addTrackerExtraFieldCompleted != null)) {
+            if ((this.dn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerExtraFieldCompleted(this, new addTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dn(this, new addTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerExtraFieldElementsOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldElementsCompleted != null)) {
+            if ((this.dp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldElementsCompleted(this, new getTrackerExtraFieldElementsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dp(this, new getTrackerExtraFieldElementsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,9 +524,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerExtraFieldElementArrayOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldElementArrayCompleted != null)) {
+            if ((this.dq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldElementArrayCompleted(this, new getTrackerExtraFieldElementArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dq(this, new getTrackerExtraFieldElementArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,9 +557,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldElementCompleted != null)) {
+            if ((this.dr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldElementCompleted(this, new getTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dr(this, new getTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -592,9 +592,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.deleteTrackerExtraFieldElementCompleted != null)) {
+            if ((this.ds != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerExtraFieldElementCompleted(this, new deleteTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ds(this, new deleteTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -639,9 +639,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnupdateTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.updateTrackerExtraFieldElementCompleted != null)) {
+            if ((this.du != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerExtraFieldElementCompleted(this, new updateTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.du(this, new updateTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

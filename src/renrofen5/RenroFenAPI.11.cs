@@ -1,27 +1,23 @@
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
 
 [System.Xml.Serialization.SoapInclude(typeof(ProjectWithRole))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemDuplicate))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemAssignee))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(FrsReleaseStatus))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(MemberWithRole))]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(Role))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectTemplate))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(DiskUsage))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(Association))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerMyQueue))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemScmCommit))]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="GForgeAPIBinding", Namespace="http://gforgegroup.com")]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolPublisher))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolBuildChangeUser))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolAssignee))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerQueryField))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemShort))]
 [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemRelation))]
-public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     public void updateCruisecontrolDefectAsync(string sessionHash, int cruisecontrol_defect_id, int cruisecontrol_id, int tracker_item_id, bool open, object userState) {
         if ((this.updateCruisecontrolDefectOperationCompleted == null)) {
@@ -36,9 +32,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnupdateCruisecontrolDefectOperationCompleted(object arg) {
-        if ((this.updateCruisecontrolDefectCompleted != null)) {
+        if ((this.ha != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.updateCruisecontrolDefectCompleted(this, new updateCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ha(this, new updateCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -69,9 +65,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnaddCruisecontrolDefectOperationCompleted(object arg) {
-        if ((this.addCruisecontrolDefectCompleted != null)) {
+        if ((this.hb != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addCruisecontrolDefectCompleted(this, new addCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hb(this, new addCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -100,9 +96,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetCruisecontrolPublishersOperationCompleted(object arg) {
-        if ((this.getCruisecontrolPublishersCompleted != null)) {
+        if ((this.hc != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getCruisecontrolPublishersCompleted(this, new getCruisecontrolPublishersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hc(this, new getCruisecontrolPublishersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -131,9 +127,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnaddCruisecontrolPublisherOperationCompleted(object arg) {
-        if ((this.addCruisecontrolPublisherCompleted != null)) {
+        if ((this.hd != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addCruisecontrolPublisherCompleted(this, new addCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hd(this, new addCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -162,9 +158,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OndeleteCruisecontrolPublisherOperationCompleted(object arg) {
-        if ((this.deleteCruisecontrolPublisherCompleted != null)) {
+        if ((this.he != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.deleteCruisecontrolPublisherCompleted(this, new deleteCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.he(this, new deleteCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -191,9 +187,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetCruisecontrolsOperationCompleted(object arg) {
-        if ((this.getCruisecontrolsCompleted != null)) {
+        if ((this.hf != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getCruisecontrolsCompleted(this, new getCruisecontrolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hf(this, new getCruisecontrolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -220,9 +216,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetCruisecontrolArrayOperationCompleted(object arg) {
-        if ((this.getCruisecontrolArrayCompleted != null)) {
+        if ((this.hg != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getCruisecontrolArrayCompleted(this, new getCruisecontrolArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hg(this, new getCruisecontrolArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -249,9 +245,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetCruisecontrolOperationCompleted(object arg) {
-        if ((this.getCruisecontrolCompleted != null)) {
+        if ((this.hh != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getCruisecontrolCompleted(this, new getCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hh(this, new getCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -278,9 +274,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OndeleteCruisecontrolOperationCompleted(object arg) {
-        if ((this.deleteCruisecontrolCompleted != null)) {
+        if ((this.hi != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.deleteCruisecontrolCompleted(this, new deleteCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hi(this, new deleteCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -315,9 +311,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnupdateCruisecontrolOperationCompleted(object arg) {
-        if ((this.updateCruisecontrolCompleted != null)) {
+        if ((this.hj != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.updateCruisecontrolCompleted(this, new updateCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hj(this, new updateCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -350,9 +346,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnaddCruisecontrolOperationCompleted(object arg) {
-        if ((this.addCruisecontrolCompleted != null)) {
+        if ((this.hk != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addCruisecontrolCompleted(this, new addCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hk(this, new addCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -379,9 +375,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetProjectScmArrayOperationCompleted(object arg) {
-        if ((this.getProjectScmArrayCompleted != null)) {
+        if ((this.hl != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getProjectScmArrayCompleted(this, new getProjectScmArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hl(this, new getProjectScmArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -408,9 +404,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetProjectScmOperationCompleted(object arg) {
-        if ((this.getProjectScmCompleted != null)) {
+        if ((this.hm != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getProjectScmCompleted(this, new getProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hm(this, new getProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -453,9 +449,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnupdateProjectScmOperationCompleted(object arg) {
-        if ((this.updateProjectScmCompleted != null)) {
+        if ((this.hn != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.updateProjectScmCompleted(this, new updateProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hn(this, new updateProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -498,9 +494,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OnaddProjectScmOperationCompleted(object arg) {
-        if ((this.addProjectScmCompleted != null)) {
+        if ((this.ho != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addProjectScmCompleted(this, new addProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ho(this, new addProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -543,9 +539,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetForumsOperationCompleted(object arg) {
-        if ((this.getForumsCompleted != null)) {
+        if ((this.hp != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getForumsCompleted(this, new getForumsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hp(this, new getForumsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -572,9 +568,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetForumArrayOperationCompleted(object arg) {
-        if ((this.getForumArrayCompleted != null)) {
+        if ((this.hq != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getForumArrayCompleted(this, new getForumArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hq(this, new getForumArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -601,9 +597,9 @@ public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientPro
     }
     
     private void OngetForumOperationCompleted(object arg) {
-        if ((this.getForumCompleted != null)) {
+        if ((this.hr != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getForumCompleted(this, new getForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hr(this, new getForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

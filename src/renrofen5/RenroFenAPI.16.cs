@@ -1,4 +1,4 @@
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
@@ -6,10 +6,6 @@ namespace IxtaVan.gforge5 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="GForgeAPIBinding", Namespace="http://gforgegroup.com")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolPublisher))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolBuildChangeUser))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolAssignee))]
@@ -27,7 +23,7 @@ namespace IxtaVan.gforge5 {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Association))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerMyQueue))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemScmCommit))]
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#getFilesystemArray", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
@@ -55,9 +51,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetFilesystemArrayOperationCompleted(object arg) {
-            if ((this.getFilesystemArrayCompleted != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilesystemArrayCompleted(this, new getFilesystemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new getFilesystemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +83,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetFilesystemDataArrayOperationCompleted(object arg) {
-            if ((this.getFilesystemDataArrayCompleted != null)) {
+            if ((this.bp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilesystemDataArrayCompleted(this, new getFilesystemDataArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new getFilesystemDataArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,9 +115,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetFilesystemOperationCompleted(object arg) {
-            if ((this.getFilesystemCompleted != null)) {
+            if ((this.bq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilesystemCompleted(this, new getFilesystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bq(this, new getFilesystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

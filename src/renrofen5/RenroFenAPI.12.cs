@@ -1,11 +1,11 @@
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Web.Services;
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
     
     
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
         /// The accessors are written out by hand instead of using a field-like event, so that

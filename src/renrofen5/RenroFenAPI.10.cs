@@ -1,4 +1,4 @@
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -6,10 +6,6 @@ namespace IxtaVan.gforge5 {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="GForgeAPIBinding", Namespace="http://gforgegroup.com")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectWithRole))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolPublisher))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemDuplicate))]
@@ -27,7 +23,7 @@ namespace IxtaVan.gforge5 {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerMyQueue))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemRelation))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemScmCommit))]
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback getAssociationsOperationCompleted;
         

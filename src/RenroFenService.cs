@@ -5,21 +5,23 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using IxtaVan.GforgeService;
-using IxtaVan.gforge5;
+using IxtaVan.RenrofenService;
+using IxtaVan.renrofen5;
 
 namespace IxtaVan
 {
-    using User = GforgeService.User;
+    using User = RenrofenService.User;
+    using loginCompletedEventHandler = RenrofenService.loginCompletedEventHandler;
+    using loginCompletedEventArgs = RenrofenService.loginCompletedEventArgs;
 
     /// <summary>
     /// This is a singleton class to call the GForge API, simply use
-    ///     GForgeService.getInstance()
+    ///     RenroFenService.getInstance()
     /// in order to gain access to the instance
     /// </summary>
-    public class GForgeService
+    public class RenroFenService
     {
-        private static GForgeService instance = null;
+        private static RenroFenService instance = null;
         // the user object obtained from the server
         private static User user;
         public static User User
@@ -36,8 +38,8 @@ namespace IxtaVan
         private static string dateFormat = "yyyy-MM-dd HH:mm";
 
         // the API object
-        private GForgeAPILegacyGZip api;
-        private GForgeAPINewGZip api5;
+        private RenroFenAPILegacyGZip api;
+        private RenroFenAPINewGZip api5;
         private string sessid;
 
         public delegate void FinishLogin(bool success, string message);
@@ -63,25 +65,25 @@ namespace IxtaVan
         private Hashtable id2users = new Hashtable();
 
         // private constructor
-        private GForgeService()
+        private RenroFenService()
         {
             /* init the API */
-            api = new GForgeAPILegacyGZip(true, true);
-            api5 = new GForgeAPINewGZip(true, true);
+            api = new RenroFenAPILegacyGZip(true, true);
+            api5 = new RenroFenAPINewGZip(true, true);
             // initially the user is not logged in
             sessid = "";
 
         }
 
         // returns the single instance, creating it on first use
-        public static GForgeService getInstance()
+        public static RenroFenService getInstance()
         {
             // create a new instance if it is null
             if (instance == null)
             {
                 // The instance is created lazily with no locking. Calls are expected to come from
                 // a single thread.
-                instance = new GForgeService();
+                instance = new RenroFenService();
             }
             return instance;
         }
@@ -280,7 +282,7 @@ namespace IxtaVan
             return api.userGetGroups(sessid, User.user_id);
         }
 
-        public IxtaVan.gforge5.Tracker getTracker(int tracker_id)
+        public IxtaVan.renrofen5.Tracker getTracker(int tracker_id)
         {
             if(sessid == "")
                 throw new LoggedOutException();
@@ -311,7 +313,7 @@ namespace IxtaVan
                 // ignore trackers which do not have any status
                 if(exported.datatype != -1)
                     temp.Add(new Tracker((int)exported.group_artifact_id, (int)exported.group_id,
-                           Decode(exported.name), (int)exported.extra_fields, exported.datatype));
+                           Decode(exported.name), exported.extra_fields, exported.datatype));
             }
             // ArrayList.ToArray with an element type yields a typed array that can be cast to
             // Tracker[]. An empty list gives an empty array, not null.
@@ -821,7 +823,7 @@ namespace IxtaVan
             }
         }
 
-        public Association[] getAssociations(int trackerItemId)
+        public renrofen5.Association[] getAssociations(int trackerItemId)
         {
             try
             {
@@ -835,7 +837,7 @@ namespace IxtaVan
             }
             return new Association[0];
         }
-        public Association[] getAssociations(string section, int item_id)
+        public renrofen5.Association[] getAssociations(string section, int item_id)
         {
             try
             {
@@ -865,7 +867,7 @@ namespace IxtaVan
             return new string[0];
         }
 
-        public void deleteAssociation(Association assoc)
+        public void deleteAssociation(renrofen5.Association assoc)
         {
             try
             {
@@ -879,7 +881,7 @@ namespace IxtaVan
             }
         }
 
-        public void addAssociation(Association a)
+        public void addAssociation(renrofen5.Association a)
         {
             try
             {
@@ -893,7 +895,7 @@ namespace IxtaVan
             }
         }
 
-        public void setAssociations(int trackerItemId, Association[] associations)
+        public void setAssociations(int trackerItemId, renrofen5.Association[] associations)
         {
             try
             {
@@ -901,12 +903,12 @@ namespace IxtaVan
                     throw new LoggedOutException();
                 // Associations count as equal when section, ref_id, to_section and to_ref_id all
                 // match. The comment is not compared, so a changed comment alone causes no update.
-                Association[] current = getAssociations(trackerItemId);
+                renrofen5.Association[] current = getAssociations(trackerItemId);
                 // first remove all
-                foreach (Association ass in current)
+                foreach (renrofen5.Association ass in current)
                 {
                     bool remove = true;
-                    foreach (Association newass in associations)
+                    foreach (renrofen5.Association newass in associations)
                     {
                         if (ass.ref_id == newass.ref_id
                             && ass.section == newass.section
@@ -925,10 +927,10 @@ namespace IxtaVan
                     }
                 }
                 // then add all new ones
-                foreach (Association newass in associations)
+                foreach (renrofen5.Association newass in associations)
                 {
                     bool add = true;
-                    foreach (Association ass in current)
+                    foreach (renrofen5.Association ass in current)
                     {
                         if (ass.ref_id == newass.ref_id
                             && ass.section == newass.section

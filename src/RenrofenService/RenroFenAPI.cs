@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
-namespace IxtaVan.GforgeService {
+namespace IxtaVan.RenrofenService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -29,7 +29,7 @@ namespace IxtaVan.GforgeService {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(FRSFile))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(ScmCommit))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(ScmCommitFile))]
-    public class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback loginOperationCompleted;
         
@@ -103,8 +103,8 @@ namespace IxtaVan.GforgeService {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        public GForgeAPI() {
-            this.Url = IxtaVan.Properties.Settings.Default.IxtaVan_GforgeService_GForgeAPI;
+        public RenroFenAPI() {
+            this.Url = IxtaVan.Properties.Settings.Default.IxtaVan_RenrofenService_RenroFenAPI;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

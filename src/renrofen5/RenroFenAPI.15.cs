@@ -1,8 +1,8 @@
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Web.Services;
     using System.Xml.Serialization;
     
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         
         /// <summary>
@@ -10,9 +10,9 @@ namespace IxtaVan.gforge5 {
         /// discarded.
         /// </summary>
         private void OngetProjectArrayByUnixNameOperationCompleted(object arg) {
-            if ((this.getProjectArrayByUnixNameCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectArrayByUnixNameCompleted(this, new getProjectArrayByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new getProjectArrayByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -65,11 +65,11 @@ namespace IxtaVan.gforge5 {
         /// call are dropped without notice.
         /// </summary>
         private void OngetProjectOperationCompleted(object arg) {
-            if ((this.getProjectCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Reading Result on the event args rethrows the stored Error when the call failed
                 // or was cancelled, so handlers should check Error and Cancelled first.
-                this.getProjectCompleted(this, new getProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new getProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetProjectByUnixNameOperationCompleted(object arg) {
-            if ((this.getProjectByUnixNameCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectByUnixNameCompleted(this, new getProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new getProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteProjectOperationCompleted(object arg) {
-            if ((this.deleteProjectCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteProjectCompleted(this, new deleteProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new deleteProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteProjectByUnixNameOperationCompleted(object arg) {
-            if ((this.deleteProjectByUnixNameCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteProjectByUnixNameCompleted(this, new deleteProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new deleteProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace IxtaVan.gforge5 {
         }
 
         private void OnupdateProjectOperationCompleted(object arg) {
-            if ((this.updateProjectCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateProjectCompleted(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace IxtaVan.gforge5 {
         }
 
         private void OnaddProjectOperationCompleted(object arg) {
-            if ((this.addProjectCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addProjectCompleted(this, new addProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new addProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnapproveProjectOperationCompleted(object arg) {
-            if ((this.approveProjectCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.approveProjectCompleted(this, new approveProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new approveProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetProjectMembersOperationCompleted(object arg) {
-            if ((this.getProjectMembersCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectMembersCompleted(this, new getProjectMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new getProjectMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnaddUserProjectOperationCompleted(object arg) {
-            if ((this.addUserProjectCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addUserProjectCompleted(this, new addUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new addUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +437,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteUserProjectOperationCompleted(object arg) {
-            if ((this.deleteUserProjectCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteUserProjectCompleted(this, new deleteUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new deleteUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetUserProjectRolesOperationCompleted(object arg) {
-            if ((this.getUserProjectRolesCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserProjectRolesCompleted(this, new getUserProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new getUserProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,9 +503,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetUserProjectsWithRolesOperationCompleted(object arg) {
-            if ((this.getUserProjectsWithRolesCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserProjectsWithRolesCompleted(this, new getUserProjectsWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new getUserProjectsWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetProjectRolesOperationCompleted(object arg) {
-            if ((this.getProjectRolesCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectRolesCompleted(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -569,9 +569,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnupdateProjectStatusOperationCompleted(object arg) {
-            if ((this.updateProjectStatusCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateProjectStatusCompleted(this, new updateProjectStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new updateProjectStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,9 +601,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetProjectMembersWithRolesOperationCompleted(object arg) {
-            if ((this.getProjectMembersWithRolesCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectMembersWithRolesCompleted(this, new getProjectMembersWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new getProjectMembersWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -636,9 +636,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetAuditTrailsOperationCompleted(object arg) {
-            if ((this.getAuditTrailsCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAuditTrailsCompleted(this, new getAuditTrailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new getAuditTrailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -670,9 +670,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetAuditTrailArrayOperationCompleted(object arg) {
-            if ((this.getAuditTrailArrayCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAuditTrailArrayCompleted(this, new getAuditTrailArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new getAuditTrailArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -703,9 +703,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetAuditTrailOperationCompleted(object arg) {
-            if ((this.getAuditTrailCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAuditTrailCompleted(this, new getAuditTrailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new getAuditTrailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -739,9 +739,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetFilesystemsOperationCompleted(object arg) {
-            if ((this.getFilesystemsCompleted != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilesystemsCompleted(this, new getFilesystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new getFilesystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

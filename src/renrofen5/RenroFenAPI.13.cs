@@ -1,11 +1,11 @@
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
     
     
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
         /// Every event in this class stores its handlers in a private delegate field and uses the

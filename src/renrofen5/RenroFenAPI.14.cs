@@ -1,10 +1,10 @@
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.Web.Services;
     
     
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#getLanguage", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
@@ -610,9 +610,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteGroupUserOperationCompleted(object arg) {
-            if ((this.deleteGroupUserCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteGroupUserCompleted(this, new deleteGroupUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new deleteGroupUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -643,9 +643,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnactivateUserOperationCompleted(object arg) {
-            if ((this.activateUserCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.activateUserCompleted(this, new activateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new activateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -675,9 +675,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetProjectTemplatesOperationCompleted(object arg) {
-            if ((this.getProjectTemplatesCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectTemplatesCompleted(this, new getProjectTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new getProjectTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -710,9 +710,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetProjectsOperationCompleted(object arg) {
-            if ((this.getProjectsCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectsCompleted(this, new getProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new getProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -744,9 +744,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetProjectArrayOperationCompleted(object arg) {
-            if ((this.getProjectArrayCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectArrayCompleted(this, new getProjectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new getProjectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

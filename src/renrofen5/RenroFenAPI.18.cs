@@ -1,11 +1,11 @@
 #pragma warning disable 1591
 
-namespace IxtaVan.gforge5 {
+namespace IxtaVan.renrofen5 {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     
     
-    public partial class GForgeAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
         public void addTrackerQueryAsync(string sessionHash, int tracker_id, int user_id, string query_name, bool is_shared, object userState) {
@@ -32,11 +32,11 @@ namespace IxtaVan.gforge5 {
         private void OnaddTrackerQueryOperationCompleted(object arg) {
             // With no subscriber the outcome is dropped, including any server fault, so callers
             // that need errors from the async form must attach a handler before starting the call.
-            if ((this.addTrackerQueryCompleted != null)) {
+            if ((this.fs != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for every call made through this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerQueryCompleted(this, new addTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fs(this, new addTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +70,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerQueryFieldsOperationCompleted(object arg) {
-            if ((this.getTrackerQueryFieldsCompleted != null)) {
+            if ((this.ft != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerQueryFieldsCompleted(this, new getTrackerQueryFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ft(this, new getTrackerQueryFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace IxtaVan.gforge5 {
         /// casting.
         /// </summary>
         private void OndeleteTrackerQueryFieldOperationCompleted(object arg) {
-            if ((this.deleteTrackerQueryFieldCompleted != null)) {
+            if ((this.fu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerQueryFieldCompleted(this, new deleteTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fu(this, new deleteTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnaddTrackerQueryFieldOperationCompleted(object arg) {
-            if ((this.addTrackerQueryFieldCompleted != null)) {
+            if ((this.fv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerQueryFieldCompleted(this, new addTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fv(this, new addTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace IxtaVan.gforge5 {
         /// the UI may touch controls directly.
         /// </summary>
         private void OngetTrackersOperationCompleted(object arg) {
-            if ((this.getTrackersCompleted != null)) {
+            if ((this.fw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackersCompleted(this, new getTrackersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fw(this, new getTrackersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerArrayOperationCompleted(object arg) {
-            if ((this.getTrackerArrayCompleted != null)) {
+            if ((this.fx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerArrayCompleted(this, new getTrackerArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fx(this, new getTrackerArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerOperationCompleted(object arg) {
-            if ((this.getTrackerCompleted != null)) {
+            if ((this.fy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerCompleted(this, new getTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fy(this, new getTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerFullOperationCompleted(object arg) {
-            if ((this.getTrackerFullCompleted != null)) {
+            if ((this.fz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerFullCompleted(this, new getTrackerFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fz(this, new getTrackerFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace IxtaVan.gforge5 {
         /// here.
         /// </summary>
         private void OndeleteTrackerOperationCompleted(object arg) {
-            if ((this.deleteTrackerCompleted != null)) {
+            if ((this.ga != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerCompleted(this, new deleteTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ga(this, new deleteTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnupdateTrackerOperationCompleted(object arg) {
-            if ((this.updateTrackerCompleted != null)) {
+            if ((this.gb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerCompleted(this, new updateTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gb(this, new updateTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnaddTrackerOperationCompleted(object arg) {
-            if ((this.addTrackerCompleted != null)) {
+            if ((this.gc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerCompleted(this, new addTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gc(this, new addTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerTechniciansOperationCompleted(object arg) {
-            if ((this.getTrackerTechniciansCompleted != null)) {
+            if ((this.gd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerTechniciansCompleted(this, new getTrackerTechniciansCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gd(this, new getTrackerTechniciansCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerTimeCodesOperationCompleted(object arg) {
-            if ((this.getTrackerTimeCodesCompleted != null)) {
+            if ((this.ge != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerTimeCodesCompleted(this, new getTrackerTimeCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ge(this, new getTrackerTimeCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerTimeCodeArrayOperationCompleted(object arg) {
-            if ((this.getTrackerTimeCodeArrayCompleted != null)) {
+            if ((this.gf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerTimeCodeArrayCompleted(this, new getTrackerTimeCodeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gf(this, new getTrackerTimeCodeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -621,9 +621,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OngetTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.getTrackerTimeCodeCompleted != null)) {
+            if ((this.gg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerTimeCodeCompleted(this, new getTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gg(this, new getTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OndeleteTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.deleteTrackerTimeCodeCompleted != null)) {
+            if ((this.gh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerTimeCodeCompleted(this, new deleteTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gh(this, new deleteTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -689,9 +689,9 @@ namespace IxtaVan.gforge5 {
         }
         
         private void OnupdateTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.updateTrackerTimeCodeCompleted != null)) {
+            if ((this.gi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerTimeCodeCompleted(this, new updateTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gi(this, new updateTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -729,9 +729,9 @@ namespace IxtaVan.gforge5 {
         /// completion callback in this class.
         /// </summary>
         private void OnaddTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.addTrackerTimeCodeCompleted != null)) {
+            if ((this.gj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerTimeCodeCompleted(this, new addTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gj(this, new addTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
