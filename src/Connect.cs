@@ -21,6 +21,30 @@ namespace IxtaVan
 		{
 		}
 
+		/// <summary>Implements the OnConnection method of the IDTExtensibility2 interface. Receives notification that the Add-in is being loaded.</summary>
+		/// <param term='application'>Root object of the host application.</param>
+		/// <param term='connectMode'>Describes how the Add-in is being loaded.</param>
+		/// <param term='addInInst'>Object representing this Add-in.</param>
+		/// <seealso class='IDTExtensibility2' />
+		public void OnConnection(object application, ext_ConnectMode connectMode, object addInInst, ref System.Array custom)
+		{
+			Application = (DTE2)application;
+			AddInInstance = (AddIn)addInInst;
+			if(connectMode == ext_ConnectMode.ext_cm_UISetup)
+			{
+				object[] contextGUIDS = new object[] { };
+				Commands2 commands = (Commands2)Application.Commands;
+				CommandBar menuBarCommandBar = ((CommandBars)Application.CommandBars)["MenuBar"];
+				CommandBarPopup toolsPopup = (CommandBarPopup)menuBarCommandBar.Controls["Tools"];
+				Command command = commands.AddNamedCommand2(AddInInstance, "IxtaVan", "IxtaVan", "Shows the RenroFen window", true, 59, ref contextGUIDS, (int)vsCommandStatus.vsCommandStatusSupported + (int)vsCommandStatus.vsCommandStatusEnabled, (int)vsCommandStyle.vsCommandStylePictAndText, vsCommandControlType.vsCommandControlTypeButton);
+				command.AddControl(toolsPopup.CommandBar, 1);
+				return;
+			}
+			object programmableObject = null;
+			toolWindow = ((Windows2)Application.Windows).CreateToolWindow2(AddInInstance, System.Reflection.Assembly.GetExecutingAssembly().Location, "IxtaVan.RenroFenControl", "RenroFen", "{a15044c7-6db4-4534-8278-abc63276d451}", ref programmableObject);
+			toolWindow.Visible = true;
+		}
+
 		/// <summary>Implements the OnDisconnection method of the IDTExtensibility2 interface. Receives notification that the Add-in is being unloaded.</summary>
 		/// <param term='disconnectMode'>Describes how the Add-in is being unloaded.</param>
 		/// <param term='custom'>Array of parameters that are host application specific.</param>

@@ -35,9 +35,10 @@ namespace IxtaVan
             return response_stream;
         }
 
+        // The length of a gzip body is not that of the decoded stream, so it is unknown (-1).
         public override long ContentLength
         {
-            get { return wr.ContentLength; }
+            get { return String.Compare(Headers["Content-Encoding"], "gzip", true) == 0 ? -1 : wr.ContentLength; }
             set { wr.ContentLength = value; }
         }
 

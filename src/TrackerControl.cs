@@ -1041,7 +1041,6 @@ namespace IxtaVan
             // bugList
             // 
             this.bugList.DataSource = typeof(Bug);
-            this.bugList.Sort = "ID,Summary,OpenDate,SubmittedBy,Assignees";
             // 
             // toolStrip
             // 

@@ -102,7 +102,7 @@ namespace IxtaVan.RenrofenService {
     
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://gforgegroup.com")]
     public partial class ArtifactQueryFields {
-        public int[] assignee { get; set; }
+        public string[] assignee { get; set; }
         public int[] priority { get; set; }
         public string sortcol { get; set; }
         public string sortord { get; set; }

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using IxtaVan;
+using Xunit;
+
+namespace IxtaVan.Tests
+{
+    // Rules the user interface holds, run on real controls under Xvfb.
+    public class UiTests
+    {
+        static Form Show(Control control)
+        {
+            var form = new Form { ClientSize = new System.Drawing.Size(700, 600) };
+            control.Dock = DockStyle.Fill;
+            form.Controls.Add(control);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static T Find<T>(Control control, string name) where T : class
+        {
+            return control.Controls.Find(name, true).FirstOrDefault() as T;
+        }
+
+        static ToolStripItem FindItem(Control control, string name)
+        {
+            foreach (ToolStrip strip in control.Controls.Find("toolStrip", true).OfType<ToolStrip>())
+                if (strip.Items.ContainsKey(name))
+                    return strip.Items[name];
+            return null;
+        }
+
+        // Runs the action, closing each message box it opens; returns the boxes' texts.
+        static List<string> MessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return texts;
+        }
+
+        [Theory]
+        [InlineData("", "pw", "127.0.0.1", "Must enter a login name.")]
+        [InlineData("ann", "", "127.0.0.1", "Must enter a password.")]
+        [InlineData("ann", "pw", "", "Must enter a server.")]
+        public void LoginRefusesAnEmptyField(string login, string password, string server, string message)
+        {
+            var main = new RenroFenControl();
+            using (Show(main))
+            {
+                Find<TextBox>(main, "loginField").Text = login;
+                Find<TextBox>(main, "passField").Text = password;
+                Find<TextBox>(main, "serverField").Text = server;
+                Find<Button>(main, "loginButton").PerformClick();
+                Label error = Find<Label>(main, "errorLabel");
+                Assert.True(error.Visible);
+                Assert.Equal(message, error.Text);
+                Assert.True(Find<Button>(main, "loginButton").Enabled);
+                Assert.False(main.trackerListControl.Visible);
+            }
+        }
+
+        [Theory]
+        [InlineData("2024-13-01", "2024-12-31", "Invalid Date. Should be 'YYYY-MM-DD'")]
+        [InlineData("2024-01-01", "", "A from date and to date are required")]
+        public void QuerySaveChecksEachDateRange(string from, string to, string message)
+        {
+            var view = new QueryViewControl();
+            using (Show(view))
+            {
+                Find<TextBox>(view, "odrFromDateBox").Text = from;
+                Find<TextBox>(view, "odrToDateBox").Text = to;
+                List<string> boxes = MessageBoxes(() => FindItem(view, "saveButton").PerformClick());
+                Assert.Equal(new[] { message }, boxes);
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(TrackerControl))]
+        [InlineData(typeof(BugViewControl))]
+        [InlineData(typeof(DocFileViewControl))]
+        [InlineData(typeof(DocFolderControl))]
+        [InlineData(typeof(QueryViewControl))]
+        [InlineData(typeof(QueryListControl))]
+        public void ControlOpensWithItsToolbarPictures(Type type)
+        {
+            var control = (Control)Activator.CreateInstance(type);
+            using (Show(control))
+            {
+                foreach (ToolStrip strip in control.Controls.Find("toolStrip", true))
+                    foreach (ToolStripItem item in strip.Items)
+                        Assert.True(item.DisplayStyle != ToolStripItemDisplayStyle.Image || item.Image != null, item.Name);
+            }
+        }
+
+        [Fact]
+        public void MainWindowOpensOnTheLoginViewWithItsPictures()
+        {
+            var main = new RenroFenControl();
+            using (Show(main))
+            {
+                Assert.True(Find<Control>(main, "loginField").Visible);
+                Assert.NotNull(Find<PictureBox>(main, "picRenroFen").Image);
+                Assert.Equal(new[] { "ProjectBMP", "TrackerBMP", "Cog", "Folder", "Task" },
+                    Find<TreeView>(main, "trackerView").ImageList.Images.Keys.Cast<string>());
+                main.ShowTrackers();
+                Assert.False(Find<Control>(main, "loginField").Visible);
+                Assert.True(main.trackerListControl.Visible);
+            }
+        }
+    }
+}
