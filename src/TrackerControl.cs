@@ -173,6 +173,12 @@ namespace IxtaVan
             IAsyncResult asyncResult = work.BeginInvoke(status_id, callback, work);
             this.progressBar.PerformStep();
 
+            // The filter handlers are detached while the combos are filled, so that the selection
+            // changes made by filling them start no filtering before the bugs are loaded.
+            this.assignedToFilter.SelectedIndexChanged -= new EventHandler(this.assignedToFilter_Changed);
+            this.statusFilter.SelectedIndexChanged -= new EventHandler(this.statusFilter_Changed);
+            this.queryBox.SelectedIndexChanged -= new EventHandler(this.queryBox_SelectedIndexChanged);
+
             this.LoadAssignedToUsers();
             this.progressBar.PerformStep();
 
@@ -191,6 +197,10 @@ namespace IxtaVan
             }
 
             LoadTreeGridView();
+
+            this.assignedToFilter.SelectedIndexChanged += new EventHandler(this.assignedToFilter_Changed);
+            this.statusFilter.SelectedIndexChanged += new EventHandler(this.statusFilter_Changed);
+            this.queryBox.SelectedIndexChanged += new EventHandler(this.queryBox_SelectedIndexChanged);
 
             this.bugsShortLoaded = true;
         }
