@@ -52,6 +52,8 @@ namespace IxtaVan
         public BugViewControl()
         {
             this.InitializeComponent();
+            // Binds the lists to their sources now, as .NET does when they are added; Mono would wait until shown.
+            this.BindingContext = new BindingContext();
 
             // v450 servers take a single assignee through the combo box. Later versions allow
             // several through the multi-select list. Only one of the two is visible, and
@@ -1107,6 +1109,8 @@ namespace IxtaVan
                     }
                 }
             }
+            // Mono's combo does not follow the binding position as items are added; .NET's does.
+            this.trackerTypeBox.SelectedIndex = this.trackerTypes.Position;
         }
 
         /// <summary>
@@ -1487,9 +1491,9 @@ namespace IxtaVan
                 inFile.Close();
 
                 string base64 = Convert.ToBase64String(binaryData);
-                // The upload name is the text after the last backslash. With no backslash,
+                // The upload name is the text after the last directory separator. With none,
                 // LastIndexOf is -1 and the whole path is used.
-                string name = filename.Substring(filename.LastIndexOf("\\") + 1);
+                string name = filename.Substring(filename.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
                 string type = this.MimeTypeOf(name);
 
                 service.addFile(tracker.GroupID, tracker.ID, bug.ID, Encode(name), type, base64);

@@ -246,7 +246,7 @@ namespace IxtaVan {
             // 
             // associationToSection
             // 
-            this.associationToSection.DataPropertyName = "section";
+            this.associationToSection.DataPropertyName = "to_section";
             this.associationToSection.HeaderText = "Section";
             this.associationToSection.Name = "associationToSection";
             this.associationToSection.ReadOnly = true;

@@ -98,19 +98,16 @@ namespace IxtaVan {
                 AsyncCallback docFileAssociationCallback = new AsyncCallback(docFileAssociationAsyncCallbackMethod);
                 docFileAssociationWorkDelegate dafad = LoadAssociations;
                 dafad.BeginInvoke(docFileAssociationCallback, dafad);
-                associationTab.Show();
                 
                 AsyncCallback docFileVersionCallback = new AsyncCallback(docFileVersionAsyncCallbackMethod);
                 docFileVersionWorkDelegate dafvd = LoadVersions;
                 dafvd.BeginInvoke(docFileVersionCallback, dafvd);
-                versionTab.Show();
 
                 if (RenroFenService._version > 450)
                 {
                     AsyncCallback docTagCallback = new AsyncCallback(docTagAsyncCallbackMethod);
                     docTagWorkDelegate GetTag = LoadTags;
                     GetTag.BeginInvoke(docTagCallback, GetTag);
-                    tagTab.Show();
                 }
                 CheckFinished();
             }
@@ -292,6 +289,7 @@ namespace IxtaVan {
 
                 DocFile newDocFile = new DocFile( new DocmanFile() );
                 newDocFile.description = descriptionField.Text;
+                newDocFile.is_locked = isBlocked.Checked;
                 newDocFile.docman_folder_id = docFolderControl.docFolder.docman_folder_id;
                 // The server returns the new id. Every later load and every later button action
                 // uses this id, so it must be set before isNew is cleared.
@@ -695,9 +693,9 @@ namespace IxtaVan {
                 // The version record is created first because its id is needed to attach the file
                 // contents in addFilesystem.
                 int versionId = service.addDocmanFileVersion(docFile.docman_file_id, newVersionChanges.Text);
-                // Keeps only the part after the last backslash, so the server stores the bare file
-                // name without the local folder path.
-                string name = filename.Substring(filename.LastIndexOf("\\") + 1);
+                // Keeps only the file name, so the server stores the bare file name without the
+                // local folder path.
+                string name = Path.GetFileName(filename);
                 string type = MimeTypeOf(name);
                 service.addFilesystem("docmanfileversion", versionId, Encode(name), type, data_base64);
                 LoadVersions();
@@ -779,8 +777,6 @@ namespace IxtaVan {
                     == DialogResult.OK )
                 {
                     service.deleteDocmanFileVersion(dfv.docman_file_version_id);
-                    LoadVersions();
-                    ShowVersions();
 
                     // The folder list is refreshed only when the removed number equals the
                     // document's latest version number, since the folder view depends on the
@@ -789,6 +785,8 @@ namespace IxtaVan {
                     {
                         docFolderControl.RefreshDocFiles();
                     }
+                    LoadVersions();
+                    ShowVersions();
                 }
             }
         }

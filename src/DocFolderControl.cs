@@ -241,7 +241,7 @@ namespace IxtaVan
                             // After a server delete, any open window showing the same file id is
                             // closed without saving.
                             this.RefreshDocFiles();
-                            foreach (Window w in trackerListControl.trackerWindows)
+                            foreach (Window w in trackerListControl.trackerWindows.ToArray())
                             {
                                 // Windows of other control types are skipped.
                                 if (w.Object.GetType() == typeof(DocFileViewControl))
@@ -249,6 +249,7 @@ namespace IxtaVan
                                     DocFileViewControl dfo = (DocFileViewControl)w.Object;
                                     if (dfo.docFile.docman_file_id == df.docman_file_id)
                                     {
+                                        trackerListControl.trackerWindows.Remove(w);
                                         w.Close(vsSaveChanges.vsSaveChangesNo);
                                     }
                                 }

@@ -77,6 +77,8 @@ namespace IxtaVan
         public TrackerControl()
         {
             InitializeComponent();
+            // Binds the combos to their lists now, as .NET does when they are added; Mono would wait until shown.
+            this.BindingContext = new BindingContext();
             // Bug 1186: Edit Queries not working for older GF versions.
             if (RenroFenService._version == 450)
             {
@@ -198,6 +200,8 @@ namespace IxtaVan
 
             LoadTreeGridView();
 
+            // Mono's combos do not follow the binding position as their lists fill; .NET's select the first entries.
+//X
             this.assignedToFilter.SelectedIndexChanged += new EventHandler(this.assignedToFilter_Changed);
             this.statusFilter.SelectedIndexChanged += new EventHandler(this.statusFilter_Changed);
             this.queryBox.SelectedIndexChanged += new EventHandler(this.queryBox_SelectedIndexChanged);

@@ -656,16 +656,20 @@ namespace IxtaVan
 		// node must be a folder node only
 		private void removeFolderAndFilesWindows(TreeNode node) {
 			renrofen5.DocmanFolder docFolder = (renrofen5.DocmanFolder)node.Tag;
-			foreach (Window win in trackerWindows) {
+			foreach (Window win in trackerWindows.ToArray()) {
 				if (win.Object.GetType() == typeof(DocFileViewControl)) {
 					DocFileViewControl docFileControl = (DocFileViewControl)win.Object;
-					if (docFileControl.docFile.docman_folder_id == docFolder.docman_folder_id)
+					if (docFileControl.docFile.docman_folder_id == docFolder.docman_folder_id) {
+						trackerWindows.Remove(win);
 						win.Close(EnvDTE.vsSaveChanges.vsSaveChangesNo);
+					}
 				}
 				else if (win.Object.GetType() == typeof(DocFolderControl)) {
 					DocFolderControl docFolderControl = (DocFolderControl)win.Object;
-					if (docFolderControl.docFolder.docman_folder_id == docFolder.docman_folder_id)
+					if (docFolderControl.docFolder.docman_folder_id == docFolder.docman_folder_id) {
+						trackerWindows.Remove(win);
 						win.Close(EnvDTE.vsSaveChanges.vsSaveChangesNo);
+					}
 				}
 			}
 			foreach (TreeNode node1 in node.Nodes) {

@@ -468,6 +468,8 @@ namespace IxtaVan.Forms
 			cb.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.Controls.Add(cb);
 			cb.CreateControl();
+			// Mono neither hands the binding context on at Add nor creates a hidden control; .NET does.
+			cb.BindingContext = this.BindingContext;
 			// The binding fills the list only once the combo box has a parent to supply its
 			// binding context, so SelectedValue is set after Add and CreateControl.
 			cb.SelectedValue = id;
@@ -748,6 +750,7 @@ namespace IxtaVan.Forms
 			cb.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.Controls.Add(cb);
 			cb.CreateControl();
+			cb.BindingContext = this.BindingContext;
 			cb.SelectedValue = id;
 			Y += cb.Height;
 		}

@@ -130,7 +130,8 @@ namespace RenroFenServer
             set("summary", it.summary, summary);
             set("details", it.details, details ?? "");
             string names = string.Join(", ", it.Assignees.Select(a => store.User(a.user).name));
-            it.Assignees = (assignees ?? new ArtifactAssignee[0]).Select(a => new SAssignee { user = store.User(a.user_id).id, percent = a.percent_effort }).ToList();
+            // user 100 is the add-in's "Nobody" entry: no assignee
+            it.Assignees = (assignees ?? new ArtifactAssignee[0]).Where(a => a.user_id != 100).Select(a => new SAssignee { user = store.User(a.user_id).id, percent = a.percent_effort }).ToList();
             set("assigned_to", names, string.Join(", ", it.Assignees.Select(a => store.User(a.user).name)));
             if (parent_id != 0)
                 store.Item(parent_id);
@@ -139,6 +140,7 @@ namespace RenroFenServer
                 set("open_date", it.open.ToString(), open_date.ToString());
             set("close_date", it.close.ToString(), close_date.ToString());
             string deps = string.Join(",", it.Relations.Select(r => r.item));
+            // the add-in sends id 0 for an empty dependency box; it names no item
             it.Relations = (dependencies ?? new ArtifactDependency[0]).Select(r => new SRelation { item = store.Item(r.related_artifact_id).id, type = r.link_type }).ToList();
             set("dependencies", deps, string.Join(",", it.Relations.Select(r => r.item)));
             it.status = status_id;

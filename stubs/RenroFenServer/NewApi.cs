@@ -190,11 +190,11 @@ namespace RenroFenServer
             return store.Associations.RemoveAll(a => a.section == section && a.ref_id == ref_id && a.to_section == to_section && a.to_ref_id == to_ref_id);
         }
 
-        // tags: a comma-separated list names one or more tags
+        // tags: a list separated by spaces (as the add-in asks its users) or commas names one or more tags
 
         static IEnumerable<string> TagList(string tags)
         {
-            return (tags ?? "").Split(',').Select(t => t.Trim()).Where(t => t.Length > 0);
+            return (tags ?? "").Split(' ', ',').Select(t => t.Trim()).Where(t => t.Length > 0);
         }
 
         public string[] getTagEntries(string sessionHash, string section, int ref_id)

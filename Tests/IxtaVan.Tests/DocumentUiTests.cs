@@ -1,0 +1,230 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EnvDTE;
+using IxtaVan.renrofen5;
+using VisualStudioHost;
+using Xunit;
+
+namespace IxtaVan.Tests
+{
+    // Jobs 14, 15 and 12 (tags on a document) through the tree, DocFolderControl and DocFileViewControl in the Visual Studio stand-in.
+    [Collection("server")]
+    public class DocumentUiTests
+    {
+        readonly ServerFixture fx;
+        public DocumentUiTests(ServerFixture fx) { this.fx = fx; }
+
+        // The host with the add-in loaded and the tree of the logged-in user, as after a login.
+        class Host : IDisposable
+        {
+            public readonly Ide Ide = new Ide(typeof(Connect).Assembly.Location);
+            public readonly TrackerListControl List;
+            public readonly TreeView Tree;
+
+            public Host()
+            {
+                RenroFenControl main = (RenroFenControl)Ide.ToolWindows[0].Object;
+                main.ShowTrackers();
+                main.trackerListControl.LoadTrackers();
+                List = main.trackerListControl;
+                Tree = Find<TreeView>(List, "trackerView");
+            }
+
+            public TreeNode Documents()
+            {
+                TreeNode docs = Tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Demo Project").Nodes[1];
+                docs.Expand();
+                return docs;
+            }
+
+            // Double-clicks the folder node; returns the folder window's control.
+            public DocFolderControl OpenFolder(TreeNode node)
+            {
+                Tree.SelectedNode = node;
+                Raise(Tree, "OnDoubleClick", EventArgs.Empty);
+                return (DocFolderControl)Ide.ToolWindows.Last().Object;
+            }
+
+            public void Dispose()
+            {
+                // the folder lists load in the background; a window closed before that ends takes the answer nowhere
+                Until(() => Ide.ToolWindows.Where(w => !w.IsDisposed).Select(w => w.Object).OfType<DocFolderControl>().All(f => Item(f, "refreshButton").Enabled));
+                DateTime end = DateTime.Now.AddMilliseconds(300);
+                while (DateTime.Now < end)
+                    Application.DoEvents();
+                foreach (ToolWindow window in Ide.ToolWindows)
+                    window.Dispose();
+                Ide.Dispose();
+            }
+        }
+
+        static T Find<T>(Control control, string name) where T : class
+        {
+            return control.Controls.Find(name, true).FirstOrDefault() as T;
+        }
+
+        static ToolStripItem Item(Control control, string name)
+        {
+            return control.Controls.Find("toolStrip", true).Cast<ToolStrip>().Select(s => s.Items[name]).First(i => i != null);
+        }
+
+        static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        // Runs the action, answering each message box with its first button (OK / Yes).
+        static void Answering(Action action)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    box.Controls.OfType<Button>().First().PerformClick();
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+        }
+
+        // Lets the background loads post their results to the controls.
+        static void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 400 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(25);
+            }
+            Assert.True(done());
+        }
+
+        [Fact]
+        public void FolderIsAddedRenamedOpenedAndDeletedFromTheTree()
+        {
+            RenroFenService s = fx.Service;
+            using (Host host = new Host())
+            {
+                host.Tree.SelectedNode = host.Documents();
+                ContextMenuStrip menu = (ContextMenuStrip)typeof(TrackerListControl).GetField("contextMenuStrip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.List);
+                menu.Items["addFolderToolStripMenuItem"].PerformClick();
+                TreeNode node = host.Tree.SelectedNode;
+                Raise(host.Tree, "OnAfterLabelEdit", new NodeLabelEditEventArgs(node, "Reports"));
+                int id = ((DocmanFolder)node.Tag).docman_folder_id;
+                Assert.Equal("Reports", s.getDocmanFolder(id).folder_name);
+
+                DocFolderControl folder = host.OpenFolder(node);
+                Until(() => Item(folder, "refreshButton").Enabled);
+                Raise(host.Tree, "OnAfterLabelEdit", new NodeLabelEditEventArgs(node, "Reports 2024"));
+                Assert.Equal("Reports 2024", s.getDocmanFolder(id).folder_name);
+                Assert.Equal("Documents: Reports 2024", ((Window)host.List.trackerWindows[0]).Caption);
+
+                Answering(() => menu.Items["deleteFolderToolStripMenuItem"].PerformClick());
+                Assert.DoesNotContain(s.getDocmanFolders(10), f => f.docman_folder_id == id);
+                // the closed folder window is no longer listed, so a later rename or logout does not reach it
+                Assert.Empty(host.List.trackerWindows);
+            }
+        }
+
+        [Fact]
+        public void DocumentIsUploadedVersionedLinkedAndDeletedThroughItsWindows()
+        {
+            RenroFenService s = fx.Service;
+            int folderId = s.addDocmanFolder(10, "Uploads", true, 0, 0);
+            string path = Path.Combine(Path.GetTempPath(), "notes.txt");
+            try
+            {
+                using (Host host = new Host())
+                {
+                    DocFolderControl folder = host.OpenFolder(host.Documents().Nodes.Cast<TreeNode>().Single(n => n.Text == "Uploads"));
+                    Item(folder, "newFileButton").PerformClick();
+                    DocFileViewControl view = (DocFileViewControl)host.Ide.ToolWindows.Last().Object;
+                    Find<TextBox>(view, "descriptionField").Text = "Notes";
+                    Find<CheckBox>(view, "isBlocked").Checked = true;
+                    Answering(() => Item(view, "saveButton").PerformClick());
+                    DocmanFile stored = s.getDocmanFiles(folderId).Single();
+                    Assert.True(stored.is_locked);
+
+                    Find<TabControl>(view, "tabControl").SelectedIndex = 1;
+                    foreach (string changes in new[] { "first", "second" })
+                    {
+                        File.WriteAllText(path, changes);
+                        Find<TextBox>(view, "newVersionFilename").Text = path;
+                        Find<TextBox>(view, "newVersionChanges").Text = changes;
+                        Find<Button>(view, "addVersionButton").PerformClick();
+                    }
+                    DocmanFileVersion[] versions = s.getDocmanFileVersions(stored.docman_file_id);
+                    // the bare file name is stored, not the local path
+                    Assert.Equal(new[] { "notes.txt", "notes.txt" }, versions.Select(v => v.filename));
+                    Assert.Equal("first", System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(s.getFile("docmanfileversion", versions[0].docman_file_version_id).file_data)));
+
+                    DataGridView versionGrid = Find<DataGridView>(view, "versionsGridView");
+                    versionGrid.Rows[1].Selected = true;
+                    Answering(() => Find<Button>(view, "removeVersionButton").PerformClick());
+                    Assert.Equal(1, versionGrid.Rows.Count);
+                    // removing the latest version refreshes the folder's list to the one before
+                    DataGridView listed = Find<DataGridView>(folder, "itemGridView");
+                    Until(() => listed.Rows.Count == 1 && "1".Equals(listed.Rows[0].Cells[2].Value));
+
+                    Find<TabControl>(view, "tabControl").SelectedIndex = 2;
+                    Find<TextBox>(view, "associationNewRefID").Text = "305";
+                    Find<Button>(view, "associationNewSave").PerformClick();
+                    Answering(() => Item(view, "saveButton").PerformClick());
+                    Assert.Equal(305, s.getAssociations("docmanfile", stored.docman_file_id).Single().to_ref_id);
+                    Assert.Equal("trackeritem", Find<DataGridView>(view, "associationGridView").Rows[0].Cells[2].Value);
+
+                    listed.Rows[0].Selected = true;
+                    Answering(() => Item(folder, "deleteFileButton").PerformClick());
+                    Assert.Empty(s.getDocmanFiles(folderId));
+                    Assert.True(view.IsDisposed);
+                    Assert.Single(host.List.trackerWindows);
+                }
+            }
+            finally
+            {
+                s.deleteDocmanFolder(folderId);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void DocumentTagsFollowAddAndDelete()
+        {
+            RenroFenService s = fx.Service;
+            int folderId = s.addDocmanFolder(10, "Tagged", true, 0, 0);
+            int doc = s.addDocmanFile(folderId, "Plan", false);
+            s.addTagEntries("docmanfile", doc, "spec");
+            try
+            {
+                using (Host host = new Host())
+                {
+                    DocFolderControl folder = host.OpenFolder(host.Documents().Nodes.Cast<TreeNode>().Single(n => n.Text == "Tagged"));
+                    DataGridView listed = Find<DataGridView>(folder, "itemGridView");
+                    Until(() => listed.Rows.Count == 1);
+                    listed.Rows[0].Selected = true;
+                    Raise(listed, "OnDoubleClick", EventArgs.Empty);
+                    DocFileViewControl view = (DocFileViewControl)host.Ide.ToolWindows.Last().Object;
+                    ListBox tags = Find<ListBox>(view, "tagListBox");
+                    Until(() => tags.Items.Count == 1);
+                    // only the selected tab page shows
+                    Assert.Equal(new[] { "fileTab" }, Find<TabControl>(view, "tabControl").TabPages.Cast<TabPage>().Where(p => p.Visible).Select(p => p.Name));
+
+                    Find<TabControl>(view, "tabControl").SelectedIndex = 3;
+                    Find<TextBox>(view, "newTags").Text = "draft review";
+                    Find<Button>(view, "btnSaveTag").PerformClick();
+                    Assert.Equal(new[] { "spec", "draft", "review" }, tags.Items.Cast<string>());
+                    tags.SelectedIndex = 0;
+                    Find<Button>(view, "btnDeleteTag").PerformClick();
+                    Assert.Equal(new[] { "draft", "review" }, tags.Items.Cast<string>());
+                    Assert.Equal(new[] { "draft", "review" }, s.getTags("docmanfile", doc));
+                }
+            }
+            finally
+            {
+                s.deleteDocmanFolder(folderId);
+            }
+        }
+    }
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RenroFenServer;
+using VisualStudioHost;
+using Xunit;
+
+namespace IxtaVan.Tests
+{
+    // Jobs 5, 7 and 8 through the tree, TrackerControl and BugViewControl in the Visual Studio stand-in.
+    [Collection("server")]
+    public class TrackerUiTests : IDisposable
+    {
+        readonly ServerFixture fx;
+        readonly Ide ide = new Ide(typeof(Connect).Assembly.Location);
+
+        public TrackerUiTests(ServerFixture fx) { this.fx = fx; }
+
+        public void Dispose()
+        {
+            foreach (ToolWindow window in ide.ToolWindows)
+                window.Dispose();
+            ide.Dispose();
+        }
+
+        static T Find<T>(Control control, string name) where T : class
+        {
+            return control.Controls.Find(name, true).FirstOrDefault() as T;
+        }
+
+        static ToolStripItem Item(Control control, string name)
+        {
+            return control.Controls.Find("toolStrip", true).Cast<ToolStrip>().Select(s => s.Items[name]).First(i => i != null);
+        }
+
+        static void DoubleClick(Control control)
+        {
+            control.GetType().GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        // Runs the action, answering each message box with its first button (OK / Yes).
+        static void Answering(Action action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    box.Controls.OfType<Button>().First().PerformClick();
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+        }
+
+        static void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 400 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(25);
+            }
+            Assert.True(done());
+        }
+
+        // Logs in, double-clicks the tracker "Bugs" in the tree; returns the tracker window's control.
+        TrackerControl OpenBugs()
+        {
+            RenroFenService s = fx.Service;
+            RenroFenControl main = (RenroFenControl)ide.ToolWindows[0].Object;
+            main.ShowTrackers();
+            main.trackerListControl.LoadTrackers();
+            TreeView tree = Find<TreeView>(main, "trackerView");
+            TreeNode trackers = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Demo Project").Nodes[0];
+            trackers.Expand();
+            tree.SelectedNode = trackers.Nodes.Cast<TreeNode>().Single(n => n.Text == "Bugs");
+            DoubleClick(tree);
+            return (TrackerControl)ide.ToolWindows.Last().Object;
+        }
+
+        static int[] Ids(TrackerControl tracker)
+        {
+            return Find<DataGridView>(tracker, "treeGridView").Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => Convert.ToInt32(r.Cells[0].Value)).ToArray();
+        }
+
+        [Fact]
+        public void TrackerOpensWithItsItemsAndFiltersByStatusAndQuery()
+        {
+            TrackerControl tracker = OpenBugs();
+            Assert.Empty(new[] { 301, 302, 305 }.Except(Ids(tracker)));
+            Assert.DoesNotContain(303, Ids(tracker));
+
+            ComboBox status = Find<ComboBox>(tracker, "statusFilter");
+            status.SelectedIndex = status.FindStringExact("Fixed");
+            Assert.Contains(305, Ids(tracker));
+            Assert.DoesNotContain(302, Ids(tracker));
+
+            status.SelectedIndex = 0;
+            ComboBox query = Find<ComboBox>(tracker, "queryBox");
+            query.SelectedIndex = query.FindStringExact("Critical bugs");
+            Assert.Contains(301, Ids(tracker));
+            Assert.DoesNotContain(302, Ids(tracker));
+        }
+
+        [Fact]
+        public void NewItemIsStoredThenEditedThroughItsWindow()
+        {
+            Store store = fx.Server.Store;
+            TrackerControl tracker = OpenBugs();
+            Item(tracker, "newBugButton").PerformClick();
+            BugViewControl view = (BugViewControl)ide.ToolWindows.Last().Object;
+            Until(() => Find<ToolStrip>(view, "toolStrip").Enabled);
+            Find<TextBox>(view, "summaryField").Text = "Filed through the window";
+            ListBox assignees = Find<ListBox>(view, "assignedToList");
+            assignees.ClearSelected();
+            assignees.SetSelected(assignees.FindStringExact("Bob Jones"), true);
+            Control fields = Find<Control>(view, "customFieldsPanel");
+            ComboBox severity = (ComboBox)fields.Controls[3];
+            severity.SelectedIndex = severity.FindStringExact("Major");
+            Answering(() => Item(view, "saveButton").PerformClick());
+
+            SItem item = store.Items.Last();
+            Assert.Equal("Filed through the window", item.summary);
+            Assert.Equal(3, item.Assignees.Single().user);
+            Assert.Equal("222", item.Data.Single(d => d.field == 202).value);
+            Assert.Contains(item.id, Ids(tracker));
+
+            ComboBox status = (ComboBox)fields.Controls[1];
+            status.SelectedIndex = status.FindStringExact("Fixed");
+            Find<TextBox>(view, "commentTextBox").Text = "Done.";
+            Answering(() => Item(view, "saveButton").PerformClick());
+            Assert.Equal(2, item.status);
+            Assert.Equal("Done.", item.Messages.Single().body);
+            Assert.Contains(item.Changes, c => c.field == "Status");
+        }
+    }
+}
