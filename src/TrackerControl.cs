@@ -201,7 +201,7 @@ namespace IxtaVan
             LoadTreeGridView();
 
             // Mono's combos do not follow the binding position as their lists fill; .NET's select the first entries.
-//X
+            this.assignedToFilter.SelectedIndex = this.statusFilter.SelectedIndex = this.queryBox.SelectedIndex = 0;
             this.assignedToFilter.SelectedIndexChanged += new EventHandler(this.assignedToFilter_Changed);
             this.statusFilter.SelectedIndexChanged += new EventHandler(this.statusFilter_Changed);
             this.queryBox.SelectedIndexChanged += new EventHandler(this.queryBox_SelectedIndexChanged);

@@ -141,7 +141,7 @@ namespace RenroFenServer
             set("close_date", it.close.ToString(), close_date.ToString());
             string deps = string.Join(",", it.Relations.Select(r => r.item));
             // the add-in sends id 0 for an empty dependency box; it names no item
-            it.Relations = (dependencies ?? new ArtifactDependency[0]).Select(r => new SRelation { item = store.Item(r.related_artifact_id).id, type = r.link_type }).ToList();
+            it.Relations = (dependencies ?? new ArtifactDependency[0]).Where(r => r.related_artifact_id != 0).Select(r => new SRelation { item = store.Item(r.related_artifact_id).id, type = r.link_type }).ToList();
             set("dependencies", deps, string.Join(",", it.Relations.Select(r => r.item)));
             it.status = status_id;
             it.priority = priority;
