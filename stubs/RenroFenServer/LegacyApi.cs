@@ -130,8 +130,7 @@ namespace RenroFenServer
             set("summary", it.summary, summary);
             set("details", it.details, details ?? "");
             string names = string.Join(", ", it.Assignees.Select(a => store.User(a.user).name));
-            // user 100 is the add-in's "Nobody" entry: no assignee
-            it.Assignees = (assignees ?? new ArtifactAssignee[0]).Where(a => a.user_id != 100).Select(a => new SAssignee { user = store.User(a.user_id).id, percent = a.percent_effort }).ToList();
+            it.Assignees = (assignees ?? new ArtifactAssignee[0]).Select(a => new SAssignee { user = store.User(a.user_id).id, percent = a.percent_effort }).ToList();
             set("assigned_to", names, string.Join(", ", it.Assignees.Select(a => store.User(a.user).name)));
             if (parent_id != 0)
                 store.Item(parent_id);

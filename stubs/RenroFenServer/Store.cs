@@ -132,7 +132,7 @@ namespace RenroFenServer
 
         public string Login(string name, string password)
         {
-            SUser u = Users.FirstOrDefault(x => x.name == name && x.password == password);
+            SUser u = Users.FirstOrDefault(x => x.name == name && x.password != null && x.password == password);
             if (u == null)
                 throw new FaultException("Invalid username/password");
             string hash = Guid.NewGuid().ToString("N");
