@@ -831,6 +831,8 @@ namespace IxtaVan
                 {
                     this.timetrackingCodes.Add(ttci);
                 }
+                // Mono's combo does not follow the binding position as items are added; .NET's does.
+                this.timetrackingNewTimeCode.SelectedIndex = this.timetrackingCodes.Position;
             }
 
             if (this.bugTimeTracking != null)
