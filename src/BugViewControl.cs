@@ -190,9 +190,6 @@ namespace IxtaVan
                 dependentBugs.Clear();
                 duplicateBugs.Clear();
                 scmCommits.Clear();
-                this.dependencyTab.Show();
-                this.duplicateTab.Show();
-                this.commitsTab.Show();
 
             }
             else
@@ -409,34 +406,28 @@ namespace IxtaVan
                     AsyncCallback commitCallBack = new AsyncCallback(this.BugCommitsAsyncCallbackMethod);
                     BugCommitsWorkDelegate asyncCommit = new BugCommitsWorkDelegate(this.LoadScmCommits);
                     asyncCommit.BeginInvoke(commitCallBack, asyncCommit);
-                    this.commitsTab.Show();
 
                     AsyncCallback depCallback = new AsyncCallback(this.BugDependencyAsyncCallbackMethod);
                     BugDependencyWorkDelegate asyncDep = new BugDependencyWorkDelegate(this.LoadDependencies);
                     asyncDep.BeginInvoke(depCallback, asyncDep);
-                    this.dependencyTab.Show();
 
                     AsyncCallback duplicateCallBack = new AsyncCallback(this.BugDuplicateAsyncCallbackMethod);
                     BugDuplicateWorkDelegate asyncCommit2 = new BugDuplicateWorkDelegate(this.LoadDuplicates);
                     asyncCommit2.BeginInvoke(duplicateCallBack, asyncCommit2);
-                    this.duplicateTab.Show();
 
                     AsyncCallback associationCallBack = new AsyncCallback(this.BugAssociationAsyncCallbackMethod);
                     BugAssociationWorkDelegate asyncAssociation = new BugAssociationWorkDelegate(this.LoadAssociations);
                     asyncAssociation.BeginInvoke(associationCallBack, asyncAssociation);
-                    this.associationTab.Show();
 
                     AsyncCallback timetrackingCallBack = new AsyncCallback(this.BugTimeTrackingAsyncCallbackMethod);
                     // The time-tracking loader is wrapped in the association delegate type. It has
                     // the same no-argument signature, so the call behaves the same.
                     BugAssociationWorkDelegate asyncTimeTracking = new BugAssociationWorkDelegate(this.LoadTimeTracking);
                     asyncTimeTracking.BeginInvoke(timetrackingCallBack, asyncTimeTracking);
-                    this.timetrackingTab.Show();
 
                     AsyncCallback tagCallBack = new AsyncCallback(this.BugTagAsyncCallbackMethod);
                     TagWorkDelegate asyncTag = new TagWorkDelegate(this.LoadTags);
                     asyncTag.BeginInvoke(tagCallBack, asyncTag);
-                    this.tagTab.Show();
 
                 }
                 else
@@ -1237,7 +1228,6 @@ namespace IxtaVan
                     AsyncCallback depCallback = new AsyncCallback(this.BugDependencyAsyncCallbackMethod);
                     BugDependencyWorkDelegate asyncDep = new BugDependencyWorkDelegate(this.LoadDependencies);
                     asyncDep.BeginInvoke(depCallback, asyncDep);
-                    this.dependencyTab.Show();
                     LoadAssociations();
                     LoadTimeTracking();
                     LoadTags();
