@@ -7,6 +7,7 @@ using EnvDTE;
 using IxtaVan.renrofen5;
 using VisualStudioHost;
 using Xunit;
+using static IxtaVan.Tests.UiDriver;
 
 namespace IxtaVan.Tests
 {
@@ -59,46 +60,6 @@ namespace IxtaVan.Tests
                     window.Dispose();
                 Ide.Dispose();
             }
-        }
-
-        static T Find<T>(Control control, string name) where T : class
-        {
-            return control.Controls.Find(name, true).FirstOrDefault() as T;
-        }
-
-        static ToolStripItem Item(Control control, string name)
-        {
-            return control.Controls.Find("toolStrip", true).Cast<ToolStrip>().Select(s => s.Items[name]).First(i => i != null);
-        }
-
-        static void Raise(Control control, string method, EventArgs e)
-        {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-        }
-
-        // Runs the action, answering each message box with its first button (OK / Yes).
-        static void Answering(Action action)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                    box.Controls.OfType<Button>().First().PerformClick();
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-        }
-
-        // Lets the background loads post their results to the controls.
-        static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 400 && !done(); i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(25);
-            }
-            Assert.True(done());
         }
 
         [Fact]

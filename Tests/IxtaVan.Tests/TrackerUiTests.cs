@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using RenroFenServer;
 using VisualStudioHost;
 using Xunit;
+using static IxtaVan.Tests.UiDriver;
 
 namespace IxtaVan.Tests
 {
@@ -24,45 +25,6 @@ namespace IxtaVan.Tests
             ide.Dispose();
         }
 
-        static T Find<T>(Control control, string name) where T : class
-        {
-            return control.Controls.Find(name, true).FirstOrDefault() as T;
-        }
-
-        static ToolStripItem Item(Control control, string name)
-        {
-            return control.Controls.Find("toolStrip", true).Cast<ToolStrip>().Select(s => s.Items[name]).First(i => i != null);
-        }
-
-        static void DoubleClick(Control control)
-        {
-            control.GetType().GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
-        // Runs the action, answering each message box with its first button (OK / Yes).
-        static void Answering(Action action)
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                    box.Controls.OfType<Button>().First().PerformClick();
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-        }
-
-        static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 400 && !done(); i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(25);
-            }
-            Assert.True(done());
-        }
-
         // Logs in, double-clicks the tracker "Bugs" in the tree; returns the tracker window's control.
         TrackerControl OpenBugs()
         {
@@ -74,7 +36,7 @@ namespace IxtaVan.Tests
             TreeNode trackers = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Demo Project").Nodes[0];
             trackers.Expand();
             tree.SelectedNode = trackers.Nodes.Cast<TreeNode>().Single(n => n.Text == "Bugs");
-            DoubleClick(tree);
+            Raise(tree, "OnDoubleClick", EventArgs.Empty);
             return (TrackerControl)ide.ToolWindows.Last().Object;
         }
 

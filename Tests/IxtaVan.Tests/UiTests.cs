@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using IxtaVan;
 using Xunit;
+using static IxtaVan.Tests.UiDriver;
 
 namespace IxtaVan.Tests
 {
@@ -19,19 +20,6 @@ namespace IxtaVan.Tests
             form.Show();
             Application.DoEvents();
             return form;
-        }
-
-        static T Find<T>(Control control, string name) where T : class
-        {
-            return control.Controls.Find(name, true).FirstOrDefault() as T;
-        }
-
-        static ToolStripItem FindItem(Control control, string name)
-        {
-            foreach (ToolStrip strip in control.Controls.Find("toolStrip", true).OfType<ToolStrip>())
-                if (strip.Items.ContainsKey(name))
-                    return strip.Items[name];
-            return null;
         }
 
         // Runs the action, closing each message box it opens; returns the boxes' texts.
@@ -84,7 +72,7 @@ namespace IxtaVan.Tests
             {
                 Find<TextBox>(view, "odrFromDateBox").Text = from;
                 Find<TextBox>(view, "odrToDateBox").Text = to;
-                List<string> boxes = MessageBoxes(() => FindItem(view, "saveButton").PerformClick());
+                List<string> boxes = MessageBoxes(() => Item(view, "saveButton").PerformClick());
                 Assert.Equal(new[] { message }, boxes);
             }
         }

@@ -1,0 +1,52 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IxtaVan.Tests
+{
+    // What the UI tests do to the controls as a user would: find them, click, answer message boxes, wait.
+    static class UiDriver
+    {
+        public static T Find<T>(Control control, string name) where T : class
+        {
+            return control.Controls.Find(name, true).FirstOrDefault() as T;
+        }
+
+        public static ToolStripItem Item(Control control, string name)
+        {
+            return control.Controls.Find("toolStrip", true).Cast<ToolStrip>().Select(s => s.Items[name]).First(i => i != null);
+        }
+
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        // Runs the action, answering each message box with its first button (OK / Yes).
+        public static void Answering(Action action)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    box.Controls.OfType<Button>().First().PerformClick();
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+        }
+
+        // Lets the background loads post their results to the controls.
+        public static void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 400 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(25);
+            }
+            Assert.True(done());
+        }
+    }
+}
