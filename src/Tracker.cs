@@ -41,6 +41,16 @@ namespace IxtaVan
         public Tracker[] ProjectTrackers { get { return RenroFenService.getInstance().getTrackers(groupID); } }
         public ArtifactQuery[] Queries { get { return RenroFenService.getInstance().getQueriesForTracker(groupID, id); } }
         public User[] Users { get { return RenroFenService.getInstance().getUsersForTracker(groupID, id); } }
-        public renrofen5.Tracker Traker { get { return RenroFenService.getInstance().getTracker(id); } }
+        private renrofen5.Tracker traker;
+        // the tracker's settings are asked once; its item view reads them for every tab
+        public renrofen5.Tracker Traker
+        {
+            get
+            {
+                if (traker == null)
+                    traker = RenroFenService.getInstance().getTracker(id);
+                return traker;
+            }
+        }
     }
 }
