@@ -471,9 +471,12 @@ namespace IxtaVan
 
             foreach (Bug bug in bugs)
             {
-                // The status test uses the custom status field id, so CustomStatus must be set on
-                // the tracker for this filter to run.
-                if (bug.userIsAssigned(assignee_id) && bug.hasStatus(status, this.tracker.CustomStatus.extra_field_id))
+                // The status test uses the custom status field id where the tracker has one, and
+                // the item's StatusID (1 open, 2 closed, as LoadStatuses offers them) otherwise.
+                bool statusMatches = this.tracker.HasCustomStatus
+                    ? bug.hasStatus(status, this.tracker.CustomStatus.extra_field_id)
+                    : status == 0 || bug.StatusID == status;
+                if (bug.userIsAssigned(assignee_id) && statusMatches)
                 {
                     this.treeGridView.Nodes.Add(new Object[] { bug.ID, bug.Summary, bug.OpenDate, bug.SubmittedBy, bug.AssigneesText});
                 }

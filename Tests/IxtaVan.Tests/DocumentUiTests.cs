@@ -53,9 +53,7 @@ namespace IxtaVan.Tests
             {
                 // the folder lists load in the background; a window closed before that ends takes the answer nowhere
                 Until(() => Ide.ToolWindows.Where(w => !w.IsDisposed).Select(w => w.Object).OfType<DocFolderControl>().All(f => Item(f, "refreshButton").Enabled));
-                DateTime end = DateTime.Now.AddMilliseconds(300);
-                while (DateTime.Now < end)
-                    Application.DoEvents();
+                Settle();
                 foreach (ToolWindow window in Ide.ToolWindows)
                     window.Dispose();
                 Ide.Dispose();

@@ -20,55 +20,92 @@ namespace IxtaVan.Tests
 
         public void Dispose()
         {
+            Settle();
             foreach (ToolWindow window in ide.ToolWindows)
                 window.Dispose();
             ide.Dispose();
         }
 
-        // Logs in, double-clicks the tracker "Bugs" in the tree; returns the tracker window's control.
-        TrackerControl OpenBugs()
+        // Logs in, double-clicks the tracker in the tree; returns the tracker window's control.
+        TrackerControl OpenTracker(string project = "Demo Project", string name = "Bugs")
         {
             RenroFenService s = fx.Service;
             RenroFenControl main = (RenroFenControl)ide.ToolWindows[0].Object;
             main.ShowTrackers();
             main.trackerListControl.LoadTrackers();
             TreeView tree = Find<TreeView>(main, "trackerView");
-            TreeNode trackers = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Demo Project").Nodes[0];
+            TreeNode trackers = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == project).Nodes[0];
             trackers.Expand();
-            tree.SelectedNode = trackers.Nodes.Cast<TreeNode>().Single(n => n.Text == "Bugs");
+            tree.SelectedNode = trackers.Nodes.Cast<TreeNode>().Single(n => n.Text == name);
             Raise(tree, "OnDoubleClick", EventArgs.Empty);
             return (TrackerControl)ide.ToolWindows.Last().Object;
         }
 
+        static DataGridViewRow[] Rows(TrackerControl tracker)
+        {
+            return Find<DataGridView>(tracker, "treeGridView").Rows.Cast<DataGridViewRow>().Where(r => r.Visible).ToArray();
+        }
+
         static int[] Ids(TrackerControl tracker)
         {
-            return Find<DataGridView>(tracker, "treeGridView").Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => Convert.ToInt32(r.Cells[0].Value)).ToArray();
+            return Rows(tracker).Select(r => Convert.ToInt32(r.Cells[0].Value)).ToArray();
+        }
+
+        static DateTime Opened(TrackerControl tracker, int id)
+        {
+            return DateTime.Parse((string)Rows(tracker).Single(r => Convert.ToInt32(r.Cells[0].Value) == id).Cells[2].Value);
+        }
+
+        // Double-clicks the item's row; returns the item window's control.
+        BugViewControl OpenItem(TrackerControl tracker, int id)
+        {
+            DataGridView grid = Find<DataGridView>(tracker, "treeGridView");
+            grid.ClearSelection();
+            Rows(tracker).Single(r => Convert.ToInt32(r.Cells[0].Value) == id).Selected = true;
+            Raise(grid, "OnDoubleClick", EventArgs.Empty);
+            BugViewControl view = (BugViewControl)ide.ToolWindows.Last().Object;
+            Until(() => Find<ToolStrip>(view, "toolStrip").Enabled);
+            return view;
         }
 
         [Fact]
         public void TrackerOpensWithItsItemsAndFiltersByStatusAndQuery()
         {
-            TrackerControl tracker = OpenBugs();
+            TrackerControl tracker = OpenTracker();
             Assert.Empty(new[] { 301, 302, 305 }.Except(Ids(tracker)));
+            DateTime opened301 = Opened(tracker, 301), opened305 = Opened(tracker, 305);
+            Assert.Equal(opened301, Find<DateTimePicker>(OpenItem(tracker, 301), "dateSubmittedField").Value);
             Assert.DoesNotContain(303, Ids(tracker));
 
             ComboBox status = Find<ComboBox>(tracker, "statusFilter");
             status.SelectedIndex = status.FindStringExact("Fixed");
-            Assert.Contains(305, Ids(tracker));
+            Assert.Equal(opened305, Opened(tracker, 305));
             Assert.DoesNotContain(302, Ids(tracker));
 
             status.SelectedIndex = 0;
             ComboBox query = Find<ComboBox>(tracker, "queryBox");
             query.SelectedIndex = query.FindStringExact("Critical bugs");
-            Assert.Contains(301, Ids(tracker));
+            Assert.Equal(opened301, Opened(tracker, 301));
             Assert.DoesNotContain(302, Ids(tracker));
+        }
+
+        [Fact]
+        public void TrackerWithoutCustomStatusFiltersByOpenAndClosed()
+        {
+            TrackerControl tracker = OpenTracker("Website", "Support");
+            ComboBox status = Find<ComboBox>(tracker, "statusFilter");
+            status.SelectedIndex = status.FindStringExact("Open");
+            Assert.Equal(new[] { 321 }, Ids(tracker));
+            status.SelectedIndex = status.FindStringExact("Closed");
+            Assert.Equal(new[] { 322 }, Ids(tracker));
+            Assert.Equal(new DateTime(2024, 3, 5), Find<DateTimePicker>(OpenItem(tracker, 322), "dateClosedField").Value.Date);
         }
 
         [Fact]
         public void NewItemIsStoredThenEditedThroughItsWindow()
         {
             Store store = fx.Server.Store;
-            TrackerControl tracker = OpenBugs();
+            TrackerControl tracker = OpenTracker();
             Item(tracker, "newBugButton").PerformClick();
             BugViewControl view = (BugViewControl)ide.ToolWindows.Last().Object;
             Until(() => Find<ToolStrip>(view, "toolStrip").Enabled);

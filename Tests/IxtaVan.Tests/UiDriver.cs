@@ -48,5 +48,13 @@ namespace IxtaVan.Tests
             }
             Assert.True(done());
         }
+
+        // Lets the last background answers land; a window closed before they do takes them nowhere.
+        public static void Settle()
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(300);
+            while (DateTime.Now < end)
+                Application.DoEvents();
+        }
     }
 }
