@@ -590,10 +590,9 @@ namespace IxtaVan
                 // This indexes the first result directly, so a submitter id that the server does
                 // not return throws IndexOutOfRangeException.
                 String submittedBy = submittedByUser[0].firstname + " " + submittedByUser[0].lastname;
-                // Artifact dates here are offset from 1970-01-01 13:00, not midnight, and then
-                // converted to local time. For example, open_date 0 formats as 13:00 on that day,
-                // shifted by the local UTC offset.
-                DateTime day = new DateTime(1970, 1, 1, 13, 0, 0);
+                // Artifact dates are seconds since 1970-01-01, converted to local time as in
+                // getMessages.
+                DateTime day = new DateTime(1970, 1, 1);
                 DateTime localDate = day.ToLocalTime();
                 bugs[i] = new Bug(
                     art.artifact_id,
