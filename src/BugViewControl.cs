@@ -251,6 +251,8 @@ namespace IxtaVan
             this.summaryField.Text = bug.Summary;
             this.txtParentId.Text = bug.ParentId.ToString();
             this.dateSubmittedField.Value = DateTime.Parse(bug.OpenDate);
+            // DateTime.Parse throws when the server string is empty or not a date.
+            this.dateClosedField.Value = DateTime.Parse(bug.ClosedDate);
 
             // Setting MinDate and MaxDate to the current value pins the picker, so the date cannot
             // change even through the keyboard. Disabling it is a second guard.
@@ -285,12 +287,6 @@ namespace IxtaVan
                         this.dateClosedLabel.Visible = true;
                     }
                 }
-            }
-            else
-            {
-                // Only non-DataType-1 trackers read ClosedDate. DateTime.Parse throws when the
-                // server string is empty or not a date.
-                this.dateClosedField.Value = DateTime.Parse(bug.ClosedDate);
             }
 
             if (tracker.HasCustomStatus)

@@ -110,10 +110,10 @@ namespace RenroFenServer
 
         public int NewId() { return next_id++; }
         public static int Now() { return (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds; }
-        // Dates of the newer API: text that DateTime.Parse reads; 0 (no date) is "".
+        // Dates of the newer API: text that DateTime.Parse reads; 0 (no date) is the epoch, as in the legacy API.
         public static string Text(int seconds)
         {
-            return seconds == 0 ? "" : new DateTime(1970, 1, 1).AddSeconds(seconds).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            return new DateTime(1970, 1, 1).AddSeconds(seconds).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
         static T Find<T>(IEnumerable<T> list, Func<T, bool> match, string what, int id)
