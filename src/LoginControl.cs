@@ -158,7 +158,7 @@ namespace IxtaVan
             this.errorLabel.ForeColor = System.Drawing.Color.DarkRed;
             this.errorLabel.Location = new System.Drawing.Point(20, 192);
             this.errorLabel.Name = "errorLabel";
-            this.errorLabel.Size = new System.Drawing.Size(360, 13);
+            this.errorLabel.Size = new System.Drawing.Size(360, 16);
             this.errorLabel.TabIndex = 7;
             this.errorLabel.Visible = false;
             // 

@@ -61,14 +61,14 @@ namespace IxtaVan
             // 
             this.dateLabel.Location = new System.Drawing.Point(400, 5);
             this.dateLabel.Name = "dateLabel";
-            this.dateLabel.Size = new System.Drawing.Size(200, 13);
+            this.dateLabel.Size = new System.Drawing.Size(200, 16);
             this.dateLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // bodyLabel
             // 
             this.bodyLabel.Location = new System.Drawing.Point(6, 23);
             this.bodyLabel.Name = "bodyLabel";
-            this.bodyLabel.Size = new System.Drawing.Size(594, 13);
+            this.bodyLabel.Size = new System.Drawing.Size(594, 16);
             // 
             // MessageControl
             // 
