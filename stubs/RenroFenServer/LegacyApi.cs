@@ -189,6 +189,8 @@ namespace RenroFenServer
             store.Items.Remove(it);
             foreach (SItem sub in store.Items.Where(x => x.parent == it.id))
                 sub.parent = 0;
+            foreach (SItem other in store.Items)
+                other.Relations.RemoveAll(r => r.item == it.id);
             store.Duplicates.RemoveAll(d => d.item == it.id || d.of == it.id);
             store.Times.RemoveAll(t => t.item == it.id);
             store.Tags.RemoveAll(t => t.section == "trackeritem" && t.ref_id == it.id);
