@@ -51,9 +51,14 @@ namespace IxtaVan.Tests
             return Rows(tracker).Select(r => Convert.ToInt32(r.Cells[0].Value)).ToArray();
         }
 
+        static DataGridViewRow Row(TrackerControl tracker, int id)
+        {
+            return Rows(tracker).Single(r => Convert.ToInt32(r.Cells[0].Value) == id);
+        }
+
         static DateTime Opened(TrackerControl tracker, int id)
         {
-            return DateTime.Parse((string)Rows(tracker).Single(r => Convert.ToInt32(r.Cells[0].Value) == id).Cells[2].Value);
+            return DateTime.Parse((string)Row(tracker, id).Cells[2].Value);
         }
 
         // Double-clicks the item's row; returns the item window's control.
@@ -61,7 +66,7 @@ namespace IxtaVan.Tests
         {
             DataGridView grid = Find<DataGridView>(tracker, "treeGridView");
             grid.ClearSelection();
-            Rows(tracker).Single(r => Convert.ToInt32(r.Cells[0].Value) == id).Selected = true;
+            Row(tracker, id).Selected = true;
             Raise(grid, "OnDoubleClick", EventArgs.Empty);
             BugViewControl view = (BugViewControl)ide.ToolWindows.Last().Object;
             Until(() => Find<ToolStrip>(view, "toolStrip").Enabled);
