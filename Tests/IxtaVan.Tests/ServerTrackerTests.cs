@@ -117,6 +117,12 @@ namespace IxtaVan.Tests
             Assert.Equal(DateTime.Parse("2024-01-10 09:00:00"), DateTime.Parse(bug.OpenDate));
             Assert.Equal("223", bug.CustomFieldsData.Single(d => d.extra_field_id == 202).field_data);
             Assert.Equal(302, bug.Dependencies.Single().related_artifact_id);
+            // a dependency outside the loaded list is fetched by its negated id, with its tracker's project
+            var cache = IxtaVan.Classes.DependenciesCache.GetInstance();
+            cache.SetBug(bug);
+            Bug other = cache.BuildList(new[] { new Bug { ID = 311 } }).Single();
+            Assert.Equal("Write the release notes", other.Summary);
+            Assert.Equal("demo", cache.GetProjectName(other.TrackerID));
             Assert.Equal(new[] { "Alice Smith", "Bob Jones" }, s.getMessages(10, 101, 301).Select(m => m.Sender).ToArray());
             Assert.Equal(new[] { "src/config.c", "tests/crash_test.c" }, s.getScmCommits(10, 101, 301).Select(c => c.files[0].modified_file).ToArray());
             Assert.Equal("status_id", s.getChanges(10, 101, 301)[0].FieldName);

@@ -47,11 +47,13 @@ namespace RenroFenServer
             return store.Projects.Where(p => group_ids.Contains(p.id)).Select(ToGroup).ToArray();
         }
 
+        /// <summary>The trackers of a project; a negative group id is a tracker id, negated: that one tracker.</summary>
         public ArtifactType[] getArtifactTypes(string session_ser, int group_id)
         {
             store.Session(session_ser);
-            store.Project(group_id);
-            return store.Trackers.Where(t => t.project == group_id).Select(t => new ArtifactType
+            if (group_id >= 0)
+                store.Project(group_id);
+            return store.Trackers.Where(t => group_id < 0 ? t.id == -group_id : t.project == group_id).Select(t => new ArtifactType
             {
                 group_artifact_id = t.id,
                 group_id = t.project,

@@ -170,11 +170,15 @@ namespace RenroFenServer
             return it.status == status;
         }
 
-        /// <summary>Items of a tracker with the status, narrowed and ordered by a saved query when one is given.</summary>
+        /// <summary>
+        /// Items of a tracker with the status, narrowed and ordered by a saved query when one is given.
+        /// A negative query is an item id, negated: that one item, whatever its tracker.
+        /// </summary>
         public List<SItem> Select(int tracker, int status, int query, int limit, int offset)
         {
-            IEnumerable<SItem> items = Items.Where(i => i.tracker == tracker && HasStatus(i, status)).OrderBy(i => i.id);
-            if (query != 0)
+            IEnumerable<SItem> items = query < 0 ? Items.Where(i => i.id == -query)
+                : Items.Where(i => i.tracker == tracker && HasStatus(i, status)).OrderBy(i => i.id);
+            if (query > 0)
             {
                 SQuery q = Find(Queries, x => x.id == query, "Query", query);
                 items = items.Where(i => QueryMatches(q, i));
