@@ -235,12 +235,7 @@ namespace RenroFenServer
                 }
                 res.StatusCode = ok ? 200 : 500;
                 res.ContentType = "text/xml; charset=utf-8";
-                // a gzip answer goes chunked, as compressing servers send it: Mono's asynchronous
-                // client reads only Content-Length bytes, and GzipWebResponse reports the zipped length
-                if (res.Headers["Content-Encoding"] == null)
-                    res.ContentLength64 = body.Length;
-                else
-                    res.SendChunked = true;
+                res.ContentLength64 = body.Length;
                 res.OutputStream.Write(body, 0, body.Length);
                 res.Close();
             }
