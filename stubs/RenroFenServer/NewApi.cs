@@ -234,9 +234,7 @@ namespace RenroFenServer
         public TrackerTimeCode getTrackerTimeCode(string sessionHash, int tracker_time_code_id)
         {
             store.Session(sessionHash);
-            STimeCode c = store.TimeCodes.FirstOrDefault(x => x.id == tracker_time_code_id);
-            if (c == null)
-                throw new FaultException("Time code " + tracker_time_code_id + " does not exist");
+            STimeCode c = store.TimeCode(tracker_time_code_id);
             return new TrackerTimeCode { tracker_time_code_id = c.id, time_name = c.name };
         }
 
@@ -258,7 +256,7 @@ namespace RenroFenServer
         {
             SUser by = store.Session(sessionHash);
             store.Item(tracker_item_id);
-            getTrackerTimeCode(sessionHash, tracker_time_code_id);
+            store.TimeCode(tracker_time_code_id);
             if (hours <= 0)
                 throw new FaultException("Hours must be more than 0");
             STime t = new STime { id = store.NewId(), item = tracker_item_id, code = tracker_time_code_id, date = date_entry ?? "", user = user_id != 0 ? store.User(user_id).id : by.id, hours = hours };
@@ -395,10 +393,7 @@ namespace RenroFenServer
         public int deleteDocmanFileVersion(string sessionHash, int docman_file_version_id)
         {
             store.Session(sessionHash);
-            SVersion v = store.Versions.FirstOrDefault(x => x.id == docman_file_version_id);
-            if (v == null)
-                throw new FaultException("Version " + docman_file_version_id + " does not exist");
-            store.DeleteVersion(v);
+            store.DeleteVersion(store.Version(docman_file_version_id));
             return 1;
         }
 
@@ -437,24 +432,16 @@ namespace RenroFenServer
             return store.Filesystems.Where(f => f.section == section && f.ref_id == ref_id).Select(ToFilesystem).ToArray();
         }
 
-        SFilesystem Stored(int id)
-        {
-            SFilesystem f = store.Filesystems.FirstOrDefault(x => x.id == id);
-            if (f == null)
-                throw new FaultException("File " + id + " does not exist");
-            return f;
-        }
-
         public FilesystemData getFilesystemData(string sessionHash, int filesystem_id)
         {
             store.Session(sessionHash);
-            return new FilesystemData { filesystem_id = filesystem_id, file_data = Stored(filesystem_id).data };
+            return new FilesystemData { filesystem_id = filesystem_id, file_data = store.Filesystem(filesystem_id).data };
         }
 
         public int deleteFilesystem(string sessionHash, int filesystem_id)
         {
             store.Session(sessionHash);
-            store.Filesystems.Remove(Stored(filesystem_id));
+            store.Filesystems.Remove(store.Filesystem(filesystem_id));
             return 1;
         }
     }

@@ -129,6 +129,9 @@ namespace RenroFenServer
         public SItem Item(int id) { return Find(Items, i => i.id == id, "Tracker item", id); }
         public SFolder Folder(int id) { return Find(Folders, f => f.id == id, "Folder", id); }
         public SDocFile DocFile(int id) { return Find(DocFiles, f => f.id == id, "Document", id); }
+        public STimeCode TimeCode(int id) { return Find(TimeCodes, c => c.id == id, "Time code", id); }
+        public SVersion Version(int id) { return Find(Versions, v => v.id == id, "Version", id); }
+        public SFilesystem Filesystem(int id) { return Find(Filesystems, f => f.id == id, "File", id); }
 
         public string Login(string name, string password)
         {
