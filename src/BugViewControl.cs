@@ -1479,9 +1479,8 @@ namespace IxtaVan
                 inFile.Close();
 
                 string base64 = Convert.ToBase64String(binaryData);
-                // The upload name is the text after the last directory separator. With none,
-                // LastIndexOf is -1 and the whole path is used.
-                string name = filename.Substring(filename.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1);
+                // The upload name is the file name without the local folder path.
+                string name = System.IO.Path.GetFileName(filename);
                 string type = this.MimeTypeOf(name);
 
                 service.addFile(tracker.GroupID, tracker.ID, bug.ID, Encode(name), type, base64);
