@@ -34,9 +34,9 @@ namespace IxtaVan
 
         // the plugin's version
         public static int _version = 500;
-        // the server versions that _version is compared with
+        // the server versions that _version is compared with; QueryViewControl names them AllRenroFenVersions
         public static class Version { public const int v450 = 450; }
-        public static class AllRenroFenVersions { public const int v450 = 450; }
+        public static class AllRenroFenVersions { public const int v450 = Version.v450; }
         // the date format used in the forge
         private static string dateFormat = "yyyy-MM-dd HH:mm";
 

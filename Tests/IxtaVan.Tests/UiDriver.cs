@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -24,18 +25,23 @@ namespace IxtaVan.Tests
             control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
-        // Runs the action, answering each message box with its first button (OK / Yes).
-        public static void Answering(Action action)
+        // Runs the action, answering each message box with its first button (OK / Yes); returns the boxes' texts.
+        public static List<string> Answering(Action action)
         {
+            var texts = new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                     box.Controls.OfType<Button>().First().PerformClick();
+                }
             };
             timer.Start();
             try { action(); }
             finally { timer.Dispose(); }
+            return texts;
         }
 
         // Lets the background loads post their results to the controls.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using IxtaVan;
 using Xunit;
@@ -20,25 +19,6 @@ namespace IxtaVan.Tests
             form.Show();
             Application.DoEvents();
             return form;
-        }
-
-        // Runs the action, closing each message box it opens; returns the boxes' texts.
-        static List<string> MessageBoxes(Action action)
-        {
-            var texts = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.Close();
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Dispose(); }
-            return texts;
         }
 
         [Theory]
@@ -72,7 +52,7 @@ namespace IxtaVan.Tests
             {
                 Find<TextBox>(view, "odrFromDateBox").Text = from;
                 Find<TextBox>(view, "odrToDateBox").Text = to;
-                List<string> boxes = MessageBoxes(() => Item(view, "saveButton").PerformClick());
+                List<string> boxes = Answering(() => Item(view, "saveButton").PerformClick());
                 Assert.Equal(new[] { message }, boxes);
             }
         }
