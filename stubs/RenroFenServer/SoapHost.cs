@@ -235,7 +235,12 @@ namespace RenroFenServer
                 }
                 res.StatusCode = ok ? 200 : 500;
                 res.ContentType = "text/xml; charset=utf-8";
-                res.ContentLength64 = body.Length;
+                // a gzip answer goes chunked, as compressing servers send it: with a Content-Length,
+                // Mono's client at times kept the connection busy and later calls timed out
+                if (res.Headers["Content-Encoding"] == null)
+                    res.ContentLength64 = body.Length;
+                else
+                    res.SendChunked = true;
                 res.OutputStream.Write(body, 0, body.Length);
                 res.Close();
             }
