@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using EnvDTE;
 using IxtaVan.renrofen5;
-using VisualStudioHost;
 using Xunit;
 using static IxtaVan.Tests.UiDriver;
 
@@ -18,55 +17,13 @@ namespace IxtaVan.Tests
         readonly ServerFixture fx;
         public DocumentUiTests(ServerFixture fx) { this.fx = fx; }
 
-        // The host with the add-in loaded and the tree of the logged-in user, as after a login.
-        class Host : IDisposable
-        {
-            public readonly Ide Ide = new Ide(typeof(Connect).Assembly.Location);
-            public readonly TrackerListControl List;
-            public readonly TreeView Tree;
-
-            public Host()
-            {
-                RenroFenControl main = (RenroFenControl)Ide.ToolWindows[0].Object;
-                main.ShowTrackers();
-                main.trackerListControl.LoadTrackers();
-                List = main.trackerListControl;
-                Tree = Find<TreeView>(List, "trackerView");
-            }
-
-            public TreeNode Documents()
-            {
-                TreeNode docs = Tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Demo Project").Nodes[1];
-                docs.Expand();
-                return docs;
-            }
-
-            // Double-clicks the folder node; returns the folder window's control.
-            public DocFolderControl OpenFolder(TreeNode node)
-            {
-                Tree.SelectedNode = node;
-                Raise(Tree, "OnDoubleClick", EventArgs.Empty);
-                return (DocFolderControl)Ide.ToolWindows.Last().Object;
-            }
-
-            public void Dispose()
-            {
-                // the folder lists load in the background; a window closed before that ends takes the answer nowhere
-                Until(() => Ide.ToolWindows.Where(w => !w.IsDisposed).Select(w => w.Object).OfType<DocFolderControl>().All(f => Item(f, "refreshButton").Enabled));
-                Settle();
-                foreach (ToolWindow window in Ide.ToolWindows)
-                    window.Dispose();
-                Ide.Dispose();
-            }
-        }
-
         [Fact]
         public void FolderIsAddedRenamedOpenedAndDeletedFromTheTree()
         {
             RenroFenService s = fx.Service;
             using (Host host = new Host())
             {
-                host.Tree.SelectedNode = host.Documents();
+                host.Tree.SelectedNode = host.Expand("Demo Project", 1);
                 ContextMenuStrip menu = (ContextMenuStrip)typeof(TrackerListControl).GetField("contextMenuStrip1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host.List);
                 menu.Items["addFolderToolStripMenuItem"].PerformClick();
                 TreeNode node = host.Tree.SelectedNode;
@@ -74,7 +31,7 @@ namespace IxtaVan.Tests
                 int id = ((DocmanFolder)node.Tag).docman_folder_id;
                 Assert.Equal("Reports", s.getDocmanFolder(id).folder_name);
 
-                DocFolderControl folder = host.OpenFolder(node);
+                DocFolderControl folder = host.Open<DocFolderControl>(node);
                 Until(() => Item(folder, "refreshButton").Enabled);
                 Raise(host.Tree, "OnAfterLabelEdit", new NodeLabelEditEventArgs(node, "Reports 2024"));
                 Assert.Equal("Reports 2024", s.getDocmanFolder(id).folder_name);
@@ -97,7 +54,7 @@ namespace IxtaVan.Tests
             {
                 using (Host host = new Host())
                 {
-                    DocFolderControl folder = host.OpenFolder(host.Documents().Nodes.Cast<TreeNode>().Single(n => n.Text == "Uploads"));
+                    DocFolderControl folder = host.Open<DocFolderControl>(host.Expand("Demo Project", 1).Nodes.Cast<TreeNode>().Single(n => n.Text == "Uploads"));
                     Item(folder, "newFileButton").PerformClick();
                     DocFileViewControl view = (DocFileViewControl)host.Ide.ToolWindows.Last().Object;
                     Find<TextBox>(view, "descriptionField").Text = "Notes";
@@ -159,7 +116,7 @@ namespace IxtaVan.Tests
             {
                 using (Host host = new Host())
                 {
-                    DocFolderControl folder = host.OpenFolder(host.Documents().Nodes.Cast<TreeNode>().Single(n => n.Text == "Tagged"));
+                    DocFolderControl folder = host.Open<DocFolderControl>(host.Expand("Demo Project", 1).Nodes.Cast<TreeNode>().Single(n => n.Text == "Tagged"));
                     DataGridView listed = Find<DataGridView>(folder, "itemGridView");
                     Until(() => listed.Rows.Count == 1);
                     listed.Rows[0].Selected = true;

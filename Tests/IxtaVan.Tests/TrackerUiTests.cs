@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RenroFenServer;
-using VisualStudioHost;
 using Xunit;
 using static IxtaVan.Tests.UiDriver;
 
@@ -14,31 +12,18 @@ namespace IxtaVan.Tests
     public class TrackerUiTests : IDisposable
     {
         readonly ServerFixture fx;
-        readonly Ide ide = new Ide(typeof(Connect).Assembly.Location);
+        Host host;
 
         public TrackerUiTests(ServerFixture fx) { this.fx = fx; }
 
-        public void Dispose()
-        {
-            Settle();
-            foreach (ToolWindow window in ide.ToolWindows)
-                window.Dispose();
-            ide.Dispose();
-        }
+        public void Dispose() { host.Dispose(); }
 
         // Logs in, double-clicks the tracker in the tree; returns the tracker window's control.
         TrackerControl OpenTracker(string project = "Demo Project", string name = "Bugs")
         {
             RenroFenService s = fx.Service;
-            RenroFenControl main = (RenroFenControl)ide.ToolWindows[0].Object;
-            main.ShowTrackers();
-            main.trackerListControl.LoadTrackers();
-            TreeView tree = Find<TreeView>(main, "trackerView");
-            TreeNode trackers = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == project).Nodes[0];
-            trackers.Expand();
-            tree.SelectedNode = trackers.Nodes.Cast<TreeNode>().Single(n => n.Text == name);
-            Raise(tree, "OnDoubleClick", EventArgs.Empty);
-            return (TrackerControl)ide.ToolWindows.Last().Object;
+            host = new Host();
+            return host.Open<TrackerControl>(host.Expand(project, 0).Nodes.Cast<TreeNode>().Single(n => n.Text == name));
         }
 
         static DataGridViewRow[] Rows(TrackerControl tracker)
@@ -68,7 +53,13 @@ namespace IxtaVan.Tests
             grid.ClearSelection();
             Row(tracker, id).Selected = true;
             Raise(grid, "OnDoubleClick", EventArgs.Empty);
-            BugViewControl view = (BugViewControl)ide.ToolWindows.Last().Object;
+            return ItemWindow();
+        }
+
+        // The item window opened last, once its loads are done.
+        BugViewControl ItemWindow()
+        {
+            BugViewControl view = (BugViewControl)host.Ide.ToolWindows.Last().Object;
             Until(() => Find<ToolStrip>(view, "toolStrip").Enabled);
             return view;
         }
@@ -112,8 +103,7 @@ namespace IxtaVan.Tests
             Store store = fx.Server.Store;
             TrackerControl tracker = OpenTracker();
             Item(tracker, "newBugButton").PerformClick();
-            BugViewControl view = (BugViewControl)ide.ToolWindows.Last().Object;
-            Until(() => Find<ToolStrip>(view, "toolStrip").Enabled);
+            BugViewControl view = ItemWindow();
             Find<TextBox>(view, "summaryField").Text = "Filed through the window";
             ListBox assignees = Find<ListBox>(view, "assignedToList");
             assignees.ClearSelected();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using VisualStudioHost;
 using Xunit;
 
 namespace IxtaVan.Tests
@@ -61,6 +62,49 @@ namespace IxtaVan.Tests
             DateTime end = DateTime.Now.AddMilliseconds(300);
             while (DateTime.Now < end)
                 Application.DoEvents();
+        }
+    }
+
+    // The host with the add-in loaded and the tree of the logged-in user, as after a login.
+    class Host : IDisposable
+    {
+        public readonly Ide Ide = new Ide(typeof(Connect).Assembly.Location);
+        public readonly TrackerListControl List;
+        public readonly TreeView Tree;
+
+        public Host()
+        {
+            RenroFenControl main = (RenroFenControl)Ide.ToolWindows[0].Object;
+            main.ShowTrackers();
+            main.trackerListControl.LoadTrackers();
+            List = main.trackerListControl;
+            Tree = UiDriver.Find<TreeView>(List, "trackerView");
+        }
+
+        // Expands the project's Trackers (0) or Documents (1) node; returns it.
+        public TreeNode Expand(string project, int section)
+        {
+            TreeNode node = Tree.Nodes.Cast<TreeNode>().Single(n => n.Text == project).Nodes[section];
+            node.Expand();
+            return node;
+        }
+
+        // Double-clicks the node; returns the control of the window it opens.
+        public T Open<T>(TreeNode node) where T : class
+        {
+            Tree.SelectedNode = node;
+            UiDriver.Raise(Tree, "OnDoubleClick", EventArgs.Empty);
+            return (T)Ide.ToolWindows.Last().Object;
+        }
+
+        public void Dispose()
+        {
+            // the folder lists load in the background; a window closed before that ends takes the answer nowhere
+            UiDriver.Until(() => Ide.ToolWindows.Where(w => !w.IsDisposed).Select(w => w.Object).OfType<DocFolderControl>().All(f => UiDriver.Item(f, "refreshButton").Enabled));
+            UiDriver.Settle();
+            foreach (ToolWindow window in Ide.ToolWindows)
+                window.Dispose();
+            Ide.Dispose();
         }
     }
 }
