@@ -91,6 +91,8 @@ namespace IxtaVan.Tests
                     Assert.Equal(305, s.getAssociations("docmanfile", stored.docman_file_id).Single().to_ref_id);
                     Assert.Equal("trackeritem", Find<DataGridView>(view, "associationGridView").Rows[0].Cells[2].Value);
 
+                    // the Save refills the folder's list in the background
+                    Until(() => listed.Rows.Count == 1);
                     listed.Rows[0].Selected = true;
                     Answering(() => Item(folder, "deleteFileButton").PerformClick());
                     Assert.Empty(s.getDocmanFiles(folderId));
