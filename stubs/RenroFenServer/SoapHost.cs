@@ -236,7 +236,7 @@ namespace RenroFenServer
                 res.StatusCode = ok ? 200 : 500;
                 res.ContentType = "text/xml; charset=utf-8";
                 // a gzip answer goes chunked, as compressing servers send it: with a Content-Length,
-                // Mono's client at times kept the connection busy and later calls timed out
+                // more test runs hit the stall of Mono's GetResponse that the README names
                 if (res.Headers["Content-Encoding"] == null)
                     res.ContentLength64 = body.Length;
                 else
