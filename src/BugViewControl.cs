@@ -542,6 +542,10 @@ namespace IxtaVan
         private void ShowScmCommits()
         {
             RenroFenService service = RenroFenService.getInstance();
+            if (this.commits == null)
+            {
+                return;
+            }
 
 
             // commit_date is taken as seconds since 1970-01-01. The base is converted to local
@@ -572,14 +576,14 @@ namespace IxtaVan
                 foreach (RenrofenService.ScmCommitFile commitFile in commit.files)
                 {
                     // GetUser returns null when the server sends back no user with this id. The
-                    // name lookups on the next lines rely on every committer having been returned.
+                    // name lookups on the next lines fall back to empty text in that case.
                     RenrofenService.User u = GetUser(users, commit.user_id);
                     Commit c = new Commit(
                         commitFile.modified_file, dt.AddSeconds(commit.commit_date).ToString(dateFormat),
                         commitFile.prev_version,
                         commitFile.new_version,
 
-                        commit.message_log, u.user_name, u.firstname + " " + u.lastname
+                        commit.message_log, u != null ? u.user_name : "", u != null ? u.firstname + " " + u.lastname : ""
                         );
 
                     scmCommits.Add(c);
@@ -606,6 +610,10 @@ namespace IxtaVan
         private void ShowChangeLog()
         {
             this.changeLog.Clear();
+            if (this.changes == null)
+            {
+                return;
+            }
             foreach (Change change in this.changes)
             {
                 this.changeLog.Add(change);
@@ -643,6 +651,10 @@ namespace IxtaVan
         private void ShowMessages()
         {
             this.messagePanel.Controls.Clear();
+            if (this.messages == null)
+            {
+                return;
+            }
             // With no messages a single bold notice is shown instead of message controls.
             if (this.messages.Length == 0)
             {
@@ -671,6 +683,10 @@ namespace IxtaVan
         private void ShowAttachments()
         {
             this.attachments.Clear();
+            if (this.bugAttachments == null)
+            {
+                return;
+            }
             foreach (RenrofenService.ArtifactFile file in this.bugAttachments)
             {
                 this.attachments.Add(file);
@@ -846,7 +862,14 @@ namespace IxtaVan
             try
             {
 
-                this.dependentBugs.Clear();
+                if (this.InvokeRequired)
+                {
+                    this.Invoke(new MethodInvoker(this.dependentBugs.Clear));
+                }
+                else
+                {
+                    this.dependentBugs.Clear();
+                }
                 // Keeps the order of bug.Dependencies; entry i of the result corresponds to
                 // dependency i.
                 Bug[] dependencies = new Bug[bug.Dependencies.Length];
@@ -895,7 +918,14 @@ namespace IxtaVan
             try
             {
 
-                this.duplicateBugs.Clear();
+                if (this.InvokeRequired)
+                {
+                    this.Invoke(new MethodInvoker(this.duplicateBugs.Clear));
+                }
+                else
+                {
+                    this.duplicateBugs.Clear();
+                }
                 renrofen5.TrackerItemDuplicate[] duplicates = service.getDuplicates(bug.ID);
                 // Named "dependencies" but holds the duplicate targets, one per server duplicate
                 // record and in the same order.
@@ -1470,7 +1500,7 @@ namespace IxtaVan
                 byte[] binaryData;
 
                 inFile = new System.IO.FileStream(filename, System.IO.FileMode.Open,
-                                                  System.IO.FileAccess.Read);
+                                                  System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
 
                 // The initial buffer of 102400 bytes only sets the starting size. Larger files are
                 // still read whole by doubling.
