@@ -68,9 +68,8 @@ namespace IxtaVan.Classes
                 for (int i = 0; i < myGroups.Length; i++)
                 {
                     string temp = myGroups[i].unix_group_name;
-                    // Add throws on a group id already present, so a second call ends at the first
-                    // repeat and the catch hides it.
-                    this.projectNames.Add(myGroups[i].group_id, temp);
+                    // The indexer replaces any name already stored for a group id.
+                    this.projectNames[myGroups[i].group_id] = temp;
                 }
 
             }
