@@ -536,7 +536,7 @@ namespace IxtaVan {
             DataGridView grid = (DataGridView)sender;
             if (grid.CurrentCell != null && grid.CurrentCell.Tag != null) {
                 
-                if( grid.CurrentCell.Tag.GetType() == typeof( Bug )) {
+                if( grid.CurrentCell.Tag.GetType() == typeof( DocFile )) {
                     DocFile df = (DocFile)grid.CurrentCell.Tag;
                     openItem(df);
                 } else {
@@ -555,7 +555,7 @@ namespace IxtaVan {
             DataGridView grid = (DataGridView)sender;
             if (grid.CurrentCell != null && grid.CurrentCell.Tag != null)
             {
-                if (grid.CurrentCell.Tag.GetType() == typeof(Bug))
+                if (grid.CurrentCell.Tag.GetType() == typeof(DocFile))
                 {
                     DocFile df = (DocFile)grid.CurrentCell.Tag;
                     openItem(df);
@@ -685,7 +685,7 @@ namespace IxtaVan {
             String filename = newVersionFilename.Text;
             try
             {
-                FileStream fileStream = new FileStream(filename, FileMode.Open);
+                FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // 102400 is only a starting buffer size. ReadFully grows past it for larger files.
                 byte[] data = ReadFully(fileStream, 102400);
                 fileStream.Close();
