@@ -178,7 +178,7 @@ namespace IxtaVan.Forms
 		{
 			// These types return before a label is added, so they leave no entry in fields or
 			// Controls.
-			if (Field.field_type == 4 || Field.field_type == 6 || Field.field_type == 9 || Field.field_type == 10)
+			if (Field.field_type == 4 || Field.field_type == 6 || Field.field_type == 9 || Field.field_type == 10 || Field.field_type == 11)
 			{
 				return; //No Text Areas Or Textboxes being added
 			}
@@ -217,6 +217,9 @@ namespace IxtaVan.Forms
 					AddMultiselectBox(Field, Value);
 					break;
 				case 7:
+					AddMultiselectBox(Field, Value);
+					break;
+				case 12:
 					AddMultiselectBox(Field, Value);
 					break;
 			}
@@ -280,9 +283,8 @@ namespace IxtaVan.Forms
 				case 7:
 					if(Value == "")
 					{
-						// Here default_selected_id is used as an index into available_values,
-						// while case 1 passes it on as an element id.
-						AddStatusBox(Field, Field.available_values[Field.default_selected_id].element_id);
+						// As in case 1, default_selected_id is passed on as an element id.
+						AddStatusBox(Field, Field.default_selected_id);
 					}
 					else
 					{
