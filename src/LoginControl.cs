@@ -301,6 +301,7 @@ namespace IxtaVan
             }
             catch (Exception exc)
             {
+                loginButton.Enabled = true;
                 MessageBox.Show(exc.Message);
             }
         }
