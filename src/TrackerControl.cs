@@ -135,7 +135,9 @@ namespace IxtaVan
 
             this.treeGridView.Nodes.Clear();
 
+            this.treeGridView.NodeExpanding -= new ExpandingEventHandler(this.NodeExpandingHandler);
             this.treeGridView.NodeExpanding += new ExpandingEventHandler(this.NodeExpandingHandler);
+            this.treeGridView.NodeCollapsing -= new CollapsingEventHandler(this.NodeCollapsingHandler);
             this.treeGridView.NodeCollapsing += new CollapsingEventHandler(this.NodeCollapsingHandler);
             RenroFenService service = RenroFenService.getInstance();
             // The project SCM is fetched for each tracker that is loaded and is later used by
@@ -231,10 +233,18 @@ namespace IxtaVan
 
             IAsyncResult r = ar;
             BugListWorkDelegate work = (BugListWorkDelegate)r.AsyncState;
+            try
+            {
+                work.EndInvoke(r);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message, "Add-in Error");
+            }
 
             this.bugList.Clear();
             // The binding source is refilled from the array that the worker assigned.
-            foreach (Bug bug in bugs)
+            foreach (Bug bug in bugs ?? new Bug[0])
             {
                 this.bugList.Add(bug);
             }
@@ -300,6 +310,14 @@ namespace IxtaVan
 
             IAsyncResult r = ar;
             BugListForQueryWorkDelegate work = (BugListForQueryWorkDelegate)r.AsyncState;
+            try
+            {
+                work.EndInvoke(r);
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message, "Add-in Error");
+            }
 
             this.EnableUI();
         }
