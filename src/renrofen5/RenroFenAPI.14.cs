@@ -366,7 +366,7 @@ namespace IxtaVan.renrofen5 {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#getUsers", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#addUser", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("addUser")]
         public int addUser(string sessionHash, string unix_name, string email, string password, string timezone, string date_format, string address, string address2, string phone, string fax, string title, string firstname, string lastname, string country_code, int language_id, int theme_id, string user_text1, string user_text2, string user_text3, string user_text4, string user_text5, string user_text6, bool is_group) {
             // All 23 arguments are sent in this exact order. Adding, removing or reordering a
