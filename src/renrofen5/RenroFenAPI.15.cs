@@ -241,7 +241,7 @@ namespace IxtaVan.renrofen5 {
         /// The return-element name and the SOAP action are what the server matches against. Change
         /// them only together with the service definition.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#getProjects", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#addProject", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("addProject")]
         public int addProject(string sessionHash, string project_name, string unix_name, string homepage_url, bool is_public, string description, string register_purpose, string register_license_other, int template_project_id, int parent_project_id, string project_text1, string project_text2, string project_text3, string project_text4, string project_text5, string project_text6) {
             // template_project_id comes before parent_project_id, and both are plain ints.
