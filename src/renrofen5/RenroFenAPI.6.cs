@@ -21,7 +21,7 @@ namespace IxtaVan.renrofen5 {
         /// the wire. Changing any of them changes which server operation is reached and how the
         /// reply is read.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://renrofen6.com#getFrsReleases", RequestNamespace="http://renrofen6.com", ResponseNamespace="http://renrofen6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://renrofen6.com#addFrsRelease", RequestNamespace="http://renrofen6.com", ResponseNamespace="http://renrofen6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("addFrsRelease")]
         public int addFrsRelease(string sessionHash, int frs_package_id, string release_name, string release_notes, string changes, int status_id, bool preformatted, string release_date, bool is_released) {
             // Invoke finds the proxy method by this name through reflection and reads its SOAP
@@ -368,7 +368,7 @@ namespace IxtaVan.renrofen5 {
         /// The id sent here is a folder id, which is the parent of the new file. The int returned
         /// comes from the server.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://renrofen6.com#getDocmanFiles", RequestNamespace="http://renrofen6.com", ResponseNamespace="http://renrofen6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://renrofen6.com#addDocmanFile", RequestNamespace="http://renrofen6.com", ResponseNamespace="http://renrofen6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("addDocmanFile")]
         public int addDocmanFile(string sessionHash, int docman_folder_id, string description, bool is_locked) {
             object[] results = this.Invoke("addDocmanFile", new object[] {
@@ -535,7 +535,7 @@ namespace IxtaVan.renrofen5 {
         /// <summary>
         /// Adds a version under the file id given. The changes text is the only content sent.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://renrofen6.com#getDocmanFileVersions", RequestNamespace="http://renrofen6.com", ResponseNamespace="http://renrofen6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://renrofen6.com#addDocmanFileVersion", RequestNamespace="http://renrofen6.com", ResponseNamespace="http://renrofen6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("addDocmanFileVersion")]
         public int addDocmanFileVersion(string sessionHash, int docman_file_id, string changes) {
             object[] results = this.Invoke("addDocmanFileVersion", new object[] {
