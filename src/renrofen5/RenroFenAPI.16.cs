@@ -186,7 +186,7 @@ namespace IxtaVan.renrofen5 {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#getFilesystems", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#addFilesystem", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("addFilesystem")]
         public int addFilesystem(string sessionHash, string section, int ref_id, string file_name, string file_type, string base64_file_data) {
             object[] results = this.Invoke("addFilesystem", new object[] {
@@ -500,7 +500,7 @@ namespace IxtaVan.renrofen5 {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#getFrsPackages", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#addFrsPackage", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("addFrsPackage")]
         public int addFrsPackage(string sessionHash, int project_id, string package_name, int status_id, bool is_public, bool require_login) {
             object[] results = this.Invoke("addFrsPackage", new object[] {
