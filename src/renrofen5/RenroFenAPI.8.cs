@@ -615,7 +615,7 @@ namespace IxtaVan.renrofen5
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://renrofen6.com#getTrackerItemRelation", RequestNamespace="http://renrofen6.com", ResponseNamespace="http://renrofen6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://renrofen6.com#addTrackerItemRelation", RequestNamespace="http://renrofen6.com", ResponseNamespace="http://renrofen6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("addTrackerItemRelation")]
         public int addTrackerItemRelation(string sessionHash, int tracker_item_id, int related_tracker_item_id, string link_type) {
             // The C# method name given to Invoke chooses which attributes shape this request.
