@@ -123,6 +123,8 @@ namespace IxtaVan.Tests
             Bug other = cache.BuildList(new[] { new Bug { ID = 311 } }).Single();
             Assert.Equal("Write the release notes", other.Summary);
             Assert.Equal("demo", cache.GetProjectName(other.TrackerID));
+            // a later project is named too once earlier names are cached
+            Assert.Equal("website", cache.GetProjectName(cache.BuildList(new[] { new Bug { ID = 321 } }).Single().TrackerID));
             Assert.Equal(new[] { "Alice Smith", "Bob Jones" }, s.getMessages(10, 101, 301).Select(m => m.Sender).ToArray());
             Assert.Equal(new[] { "src/config.c", "tests/crash_test.c" }, s.getScmCommits(10, 101, 301).Select(c => c.files[0].modified_file).ToArray());
             Assert.Equal("status_id", s.getChanges(10, 101, 301)[0].FieldName);
