@@ -86,6 +86,19 @@ namespace IxtaVan.Tests
         }
 
         [Fact]
+        public void RefreshedTrackerExpandsAndCollapsesAnItemOnce()
+        {
+            TrackerControl tracker = OpenTracker();
+            Item(tracker, "refreshButton").PerformClick();
+            var grid = Find<AdvancedDataGridView.TreeGridView>(tracker, "treeGridView");
+            AdvancedDataGridView.TreeGridNode crash = grid.Nodes.Single(n => (int)n.Cells[0].Value == 301);
+            crash.Expand();
+            Assert.Equal(new[] { 303, 304 }, crash.Nodes.Select(n => (int)n.Cells[0].Value).ToArray());
+            crash.Collapse();
+            Assert.False(crash.IsExpanded);
+        }
+
+        [Fact]
         public void TrackerWithoutCustomStatusFiltersByOpenAndClosed()
         {
             TrackerControl tracker = OpenTracker("Website", "Support");
