@@ -99,6 +99,15 @@ namespace IxtaVan.Tests
         }
 
         [Fact]
+        public void CommitOfARemovedUserIsListedWithoutAName()
+        {
+            BugViewControl view = OpenItem(OpenTracker(), 305);
+            DataGridViewRow commit = Find<DataGridView>(view, "commitGridView").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal("src/about.c", commit.Cells["FileName"].Value);
+            Assert.Equal("", commit.Cells["User"].Value);
+        }
+
+        [Fact]
         public void TrackerWithoutCustomStatusFiltersByOpenAndClosed()
         {
             TrackerControl tracker = OpenTracker("Website", "Support");
