@@ -42,6 +42,20 @@ namespace IxtaVan.Tests
             }
         }
 
+        [Fact]
+        public void LoginToAnUnusableServerAddressCanBeTriedAgain()
+        {
+            var main = new RenroFenControl();
+            using (Show(main))
+            {
+                Find<TextBox>(main, "loginField").Text = "ann";
+                Find<TextBox>(main, "passField").Text = "pw";
+                Find<TextBox>(main, "serverField").Text = "127.0.0.1:80800";
+                Assert.Single(Answering(() => Find<Button>(main, "loginButton").PerformClick()));
+                Assert.True(Find<Button>(main, "loginButton").Enabled);
+            }
+        }
+
         [Theory]
         [InlineData("2024-13-01", "2024-12-31", "Invalid Date. Should be 'YYYY-MM-DD'")]
         [InlineData("2024-01-01", "", "A from date and to date are required")]
