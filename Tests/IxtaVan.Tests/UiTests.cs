@@ -56,6 +56,27 @@ namespace IxtaVan.Tests
             }
         }
 
+        [Fact]
+        public void QueryFieldsLeaveOutTextFieldsAndPairEachListWithItsField()
+        {
+            var panel = new IxtaVan.Forms.CustomFieldsPanel();
+            using (Show(panel))
+            {
+                var none = new RenrofenService.ArtifactExtraFieldAvailableValue[0];
+                var minor = new[] { new RenrofenService.ArtifactExtraFieldAvailableValue { element_id = 221, element_name = "Minor" } };
+                panel.AddFieldsForQuery(new[]
+                {
+                    new RenrofenService.ArtifactExtraField { extra_field_id = 1, field_name = "Reference", field_type = 11, available_values = none },
+                    new RenrofenService.ArtifactExtraField { extra_field_id = 2, field_name = "Platforms", field_type = 12, available_values = none },
+                    new RenrofenService.ArtifactExtraField { extra_field_id = 3, field_name = "Severity", field_type = 1, available_values = minor },
+                });
+                ((ListBox)panel.Controls[3]).SetSelected(1, true);
+                RenrofenService.ArtifactExtraFieldsData data = panel.GetData().Single();
+                Assert.Equal(3, data.extra_field_id);
+                Assert.Equal("221", data.field_data);
+            }
+        }
+
         [Theory]
         [InlineData("2024-13-01", "2024-12-31", "Invalid Date. Should be 'YYYY-MM-DD'")]
         [InlineData("2024-01-01", "", "A from date and to date are required")]
