@@ -32,9 +32,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
 
     private void OnupdateCruisecontrolDefectOperationCompleted(object arg) {
-        if ((this.ha != null)) {
+        if ((this.updateCruisecontrolDefectCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ha(this, new updateCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateCruisecontrolDefectCompletedEvent(this, new updateCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -65,9 +65,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnaddCruisecontrolDefectOperationCompleted(object arg) {
-        if ((this.hb != null)) {
+        if ((this.addCruisecontrolDefectCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hb(this, new addCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addCruisecontrolDefectCompletedEvent(this, new addCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -96,9 +96,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetCruisecontrolPublishersOperationCompleted(object arg) {
-        if ((this.hc != null)) {
+        if ((this.getCruisecontrolPublishersCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hc(this, new getCruisecontrolPublishersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getCruisecontrolPublishersCompletedEvent(this, new getCruisecontrolPublishersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -127,9 +127,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnaddCruisecontrolPublisherOperationCompleted(object arg) {
-        if ((this.hd != null)) {
+        if ((this.addCruisecontrolPublisherCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hd(this, new addCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addCruisecontrolPublisherCompletedEvent(this, new addCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -158,9 +158,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OndeleteCruisecontrolPublisherOperationCompleted(object arg) {
-        if ((this.he != null)) {
+        if ((this.deleteCruisecontrolPublisherCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.he(this, new deleteCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deleteCruisecontrolPublisherCompletedEvent(this, new deleteCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -187,9 +187,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetCruisecontrolsOperationCompleted(object arg) {
-        if ((this.hf != null)) {
+        if ((this.getCruisecontrolsCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hf(this, new getCruisecontrolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getCruisecontrolsCompletedEvent(this, new getCruisecontrolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -216,9 +216,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetCruisecontrolArrayOperationCompleted(object arg) {
-        if ((this.hg != null)) {
+        if ((this.getCruisecontrolArrayCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hg(this, new getCruisecontrolArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getCruisecontrolArrayCompletedEvent(this, new getCruisecontrolArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -245,9 +245,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetCruisecontrolOperationCompleted(object arg) {
-        if ((this.hh != null)) {
+        if ((this.getCruisecontrolCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hh(this, new getCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getCruisecontrolCompletedEvent(this, new getCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -274,9 +274,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OndeleteCruisecontrolOperationCompleted(object arg) {
-        if ((this.hi != null)) {
+        if ((this.deleteCruisecontrolCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hi(this, new deleteCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deleteCruisecontrolCompletedEvent(this, new deleteCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -311,9 +311,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnupdateCruisecontrolOperationCompleted(object arg) {
-        if ((this.hj != null)) {
+        if ((this.updateCruisecontrolCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hj(this, new updateCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateCruisecontrolCompletedEvent(this, new updateCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -346,9 +346,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnaddCruisecontrolOperationCompleted(object arg) {
-        if ((this.hk != null)) {
+        if ((this.addCruisecontrolCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hk(this, new addCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addCruisecontrolCompletedEvent(this, new addCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -375,9 +375,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetProjectScmArrayOperationCompleted(object arg) {
-        if ((this.hl != null)) {
+        if ((this.getProjectScmArrayCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hl(this, new getProjectScmArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getProjectScmArrayCompletedEvent(this, new getProjectScmArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -404,9 +404,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetProjectScmOperationCompleted(object arg) {
-        if ((this.hm != null)) {
+        if ((this.getProjectScmCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hm(this, new getProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getProjectScmCompletedEvent(this, new getProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -449,9 +449,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnupdateProjectScmOperationCompleted(object arg) {
-        if ((this.hn != null)) {
+        if ((this.updateProjectScmCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hn(this, new updateProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateProjectScmCompletedEvent(this, new updateProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -494,9 +494,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnaddProjectScmOperationCompleted(object arg) {
-        if ((this.ho != null)) {
+        if ((this.addProjectScmCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ho(this, new addProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addProjectScmCompletedEvent(this, new addProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -539,9 +539,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetForumsOperationCompleted(object arg) {
-        if ((this.hp != null)) {
+        if ((this.getForumsCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hp(this, new getForumsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getForumsCompletedEvent(this, new getForumsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -568,9 +568,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetForumArrayOperationCompleted(object arg) {
-        if ((this.hq != null)) {
+        if ((this.getForumArrayCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hq(this, new getForumArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getForumArrayCompletedEvent(this, new getForumArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -597,9 +597,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetForumOperationCompleted(object arg) {
-        if ((this.hr != null)) {
+        if ((this.getForumCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hr(this, new getForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getForumCompletedEvent(this, new getForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -22,7 +22,7 @@ namespace IxtaVan.renrofen5 {
                     // Each pass must start from a fresh read. The comparison below only succeeds
                     // when the field is unchanged since this read, so this snapshot is what makes
                     // the swap all or nothing.
-                    expected = an;
+                    expected = deleteGroupUserCompletedEvent;
                     previous = expected;
                     // Delegate.Combine never changes the existing list. It builds a new one with
                     // value appended at the end, so handlers run in the order they subscribed.
@@ -34,7 +34,7 @@ namespace IxtaVan.renrofen5 {
                     // unsubscribed in between, the write is skipped and the loop starts over from
                     // a fresh read. Without the retry, one of two racing subscriptions could be
                     // silently lost.
-                    previous = System.Threading.Interlocked.CompareExchange(ref an, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref deleteGroupUserCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -45,7 +45,7 @@ namespace IxtaVan.renrofen5 {
                 deleteGroupUserCompletedEventHandler previous;
                 deleteGroupUserCompletedEventHandler expected;
                 do {
-                    expected = an;
+                    expected = deleteGroupUserCompletedEvent;
                     previous = expected;
                     // Delegate.Remove takes out the last occurrence of value only. A handler added
                     // twice must be removed twice before it stops firing. A value that was never
@@ -55,7 +55,7 @@ namespace IxtaVan.renrofen5 {
                     // This has the same swap-or-retry rule as the add accessor. Removal cannot
                     // drop a handler that another thread added at the same moment, because a
                     // changed field makes the comparison fail and forces another pass.
-                    previous = System.Threading.Interlocked.CompareExchange(ref an, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref deleteGroupUserCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -66,14 +66,14 @@ namespace IxtaVan.renrofen5 {
                 activateUserCompletedEventHandler previous;
                 activateUserCompletedEventHandler expected;
                 do {
-                    expected = ao;
+                    expected = activateUserCompletedEvent;
                     previous = expected;
                     // Subscribing the same handler twice stores it twice, and it is then called
                     // twice when the activateUser call completes. The list is not deduplicated.
                     var updated = (activateUserCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // If this exchange loses a race, nothing is written. The loop rebuilds the
                     // combined list from the newer value instead of overwriting it.
-                    previous = System.Threading.Interlocked.CompareExchange(ref ao, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref activateUserCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -81,13 +81,13 @@ namespace IxtaVan.renrofen5 {
                 activateUserCompletedEventHandler previous;
                 activateUserCompletedEventHandler expected;
                 do {
-                    expected = ao;
+                    expected = activateUserCompletedEvent;
                     previous = expected;
                     // Delegate.Remove compares target and method, not the instance. A separately
                     // created delegate for the same method on the same object still removes the
                     // matching entry.
                     var updated = (activateUserCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref ao, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref activateUserCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -98,7 +98,7 @@ namespace IxtaVan.renrofen5 {
                 getProjectTemplatesCompletedEventHandler previous;
                 getProjectTemplatesCompletedEventHandler expected;
                 do {
-                    expected = ap;
+                    expected = getProjectTemplatesCompletedEvent;
                     previous = expected;
                     // The combined delegate is a new immutable object. A raiser already walking
                     // the old list keeps invoking the old set and does not see this handler until
@@ -107,7 +107,7 @@ namespace IxtaVan.renrofen5 {
                     // The comparison is by reference. A list that was changed and then restored to
                     // an equal but distinct delegate still counts as changed, and the loop runs
                     // again.
-                    previous = System.Threading.Interlocked.CompareExchange(ref ap, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectTemplatesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -115,13 +115,13 @@ namespace IxtaVan.renrofen5 {
                 getProjectTemplatesCompletedEventHandler previous;
                 getProjectTemplatesCompletedEventHandler expected;
                 do {
-                    expected = ap;
+                    expected = getProjectTemplatesCompletedEvent;
                     previous = expected;
                     // Unsubscribing while a raise is in progress does not stop that raise. The
                     // raiser holds the earlier list, so this handler may still be called once
                     // afterwards.
                     var updated = (getProjectTemplatesCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref ap, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectTemplatesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -132,13 +132,13 @@ namespace IxtaVan.renrofen5 {
                 getProjectsCompletedEventHandler previous;
                 getProjectsCompletedEventHandler expected;
                 do {
-                    expected = aq;
+                    expected = getProjectsCompletedEvent;
                     previous = expected;
                     // Under heavy contention the loop may run several times, but each pass is
                     // short and takes no lock. A thread can spin only while others keep changing
                     // the same field.
                     var updated = (getProjectsCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref aq, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectsCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -146,12 +146,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectsCompletedEventHandler previous;
                 getProjectsCompletedEventHandler expected;
                 do {
-                    expected = aq;
+                    expected = getProjectsCompletedEvent;
                     previous = expected;
                     // Removing a handler that is not subscribed returns the current list
                     // unchanged, so no exception is raised. Callers may unsubscribe defensively.
                     var updated = (getProjectsCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref aq, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectsCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -162,12 +162,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectArrayCompletedEventHandler previous;
                 getProjectArrayCompletedEventHandler expected;
                 do {
-                    expected = at;
+                    expected = getProjectArrayCompletedEvent;
                     previous = expected;
                     // value is appended after any existing handlers. If an earlier handler throws
                     // during invocation, the later ones are not reached by a plain multicast call.
                     var updated = (getProjectArrayCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref at, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectArrayCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -175,12 +175,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectArrayCompletedEventHandler previous;
                 getProjectArrayCompletedEventHandler expected;
                 do {
-                    expected = at;
+                    expected = getProjectArrayCompletedEvent;
                     previous = expected;
                     // Each event has its own field and its own retry loop. A subscription change
                     // on one event never forces a retry on another.
                     var updated = (getProjectArrayCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref at, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectArrayCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -191,12 +191,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectArrayByUnixNameCompletedEventHandler previous;
                 getProjectArrayByUnixNameCompletedEventHandler expected;
                 do {
-                    expected = au;
+                    expected = getProjectArrayByUnixNameCompletedEvent;
                     previous = expected;
                     // A null value leaves the field's reference as it was. The exchange then
                     // succeeds at once, and the loop ends after one pass.
                     var updated = (getProjectArrayByUnixNameCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref au, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectArrayByUnixNameCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -204,12 +204,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectArrayByUnixNameCompletedEventHandler previous;
                 getProjectArrayByUnixNameCompletedEventHandler expected;
                 do {
-                    expected = au;
+                    expected = getProjectArrayByUnixNameCompletedEvent;
                     previous = expected;
                     // If several identical handlers are present, only the most recently added one
                     // is removed here.
                     var updated = (getProjectArrayByUnixNameCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref au, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectArrayByUnixNameCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -220,12 +220,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectCompletedEventHandler previous;
                 getProjectCompletedEventHandler expected;
                 do {
-                    expected = av;
+                    expected = getProjectCompletedEvent;
                     previous = expected;
                     // After this swap succeeds, every later raise of getProjectCompleted that
                     // reads the field includes value.
                     var updated = (getProjectCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref av, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -233,13 +233,13 @@ namespace IxtaVan.renrofen5 {
                 getProjectCompletedEventHandler previous;
                 getProjectCompletedEventHandler expected;
                 do {
-                    expected = av;
+                    expected = getProjectCompletedEvent;
                     previous = expected;
                     // Handlers should be removed when their owner is discarded. The stored
                     // delegate keeps its target object reachable for as long as it remains in the
                     // list.
                     var updated = (getProjectCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref av, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -250,13 +250,13 @@ namespace IxtaVan.renrofen5 {
                 getProjectByUnixNameCompletedEventHandler previous;
                 getProjectByUnixNameCompletedEventHandler expected;
                 do {
-                    expected = aw;
+                    expected = getProjectByUnixNameCompletedEvent;
                     previous = expected;
                     // This follows the same all-or-nothing rule as the other events: the new list
                     // is published only if no other thread has changed the field since the read at
                     // the top of this pass.
                     var updated = (getProjectByUnixNameCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref aw, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectByUnixNameCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -264,12 +264,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectByUnixNameCompletedEventHandler previous;
                 getProjectByUnixNameCompletedEventHandler expected;
                 do {
-                    expected = aw;
+                    expected = getProjectByUnixNameCompletedEvent;
                     previous = expected;
                     // When this removes the only handler, the result is null, and the field
                     // returns to its empty state.
                     var updated = (getProjectByUnixNameCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref aw, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectByUnixNameCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -280,12 +280,12 @@ namespace IxtaVan.renrofen5 {
                 deleteProjectCompletedEventHandler previous;
                 deleteProjectCompletedEventHandler expected;
                 do {
-                    expected = ax;
+                    expected = deleteProjectCompletedEvent;
                     previous = expected;
                     // Subscribing from several threads at once is supported. Every successful pass
                     // adds exactly one copy of value.
                     var updated = (deleteProjectCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref ax, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref deleteProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -293,13 +293,13 @@ namespace IxtaVan.renrofen5 {
                 deleteProjectCompletedEventHandler previous;
                 deleteProjectCompletedEventHandler expected;
                 do {
-                    expected = ax;
+                    expected = deleteProjectCompletedEvent;
                     previous = expected;
                     // A multicast value removes the whole run of its handlers, but only if that
                     // exact sequence appears contiguously in the current list. Otherwise nothing
                     // is removed.
                     var updated = (deleteProjectCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref ax, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref deleteProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -310,12 +310,12 @@ namespace IxtaVan.renrofen5 {
                 deleteProjectByUnixNameCompletedEventHandler previous;
                 deleteProjectByUnixNameCompletedEventHandler expected;
                 do {
-                    expected = ay;
+                    expected = deleteProjectByUnixNameCompletedEvent;
                     previous = expected;
                     var updated = (deleteProjectByUnixNameCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // The retry condition compares the result of CompareExchange against expected,
                     // so a stale snapshot never overwrites a newer list.
-                    previous = System.Threading.Interlocked.CompareExchange(ref ay, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref deleteProjectByUnixNameCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -323,12 +323,12 @@ namespace IxtaVan.renrofen5 {
                 deleteProjectByUnixNameCompletedEventHandler previous;
                 deleteProjectByUnixNameCompletedEventHandler expected;
                 do {
-                    expected = ay;
+                    expected = deleteProjectByUnixNameCompletedEvent;
                     previous = expected;
                     var updated = (deleteProjectByUnixNameCompletedEventHandler) System.Delegate.Remove(previous, value);
                     // Each failed pass discards the list it built. Only the list built from the
                     // latest field value is ever stored.
-                    previous = System.Threading.Interlocked.CompareExchange(ref ay, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref deleteProjectByUnixNameCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -339,13 +339,13 @@ namespace IxtaVan.renrofen5 {
                 updateProjectCompletedEventHandler previous;
                 updateProjectCompletedEventHandler expected;
                 do {
-                    expected = az;
+                    expected = updateProjectCompletedEvent;
                     previous = expected;
                     var updated = (updateProjectCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // The read, combine and exchange steps must stay in this order. Combining from
                     // any value other than the one passed as the comparand would allow a lost
                     // update.
-                    previous = System.Threading.Interlocked.CompareExchange(ref az, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref updateProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -353,12 +353,12 @@ namespace IxtaVan.renrofen5 {
                 updateProjectCompletedEventHandler previous;
                 updateProjectCompletedEventHandler expected;
                 do {
-                    expected = az;
+                    expected = updateProjectCompletedEvent;
                     previous = expected;
                     var updated = (updateProjectCompletedEventHandler) System.Delegate.Remove(previous, value);
                     // Unsubscribe is the exact mirror of subscribe. Pairing each add with one
                     // remove returns the list to its earlier contents.
-                    previous = System.Threading.Interlocked.CompareExchange(ref az, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref updateProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -369,12 +369,12 @@ namespace IxtaVan.renrofen5 {
                 addProjectCompletedEventHandler previous;
                 addProjectCompletedEventHandler expected;
                 do {
-                    expected = ba;
+                    expected = addProjectCompletedEvent;
                     previous = expected;
                     var updated = (addProjectCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // Handlers added here run on whatever thread the completion is raised on, in
                     // subscription order.
-                    previous = System.Threading.Interlocked.CompareExchange(ref ba, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref addProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -382,12 +382,12 @@ namespace IxtaVan.renrofen5 {
                 addProjectCompletedEventHandler previous;
                 addProjectCompletedEventHandler expected;
                 do {
-                    expected = ba;
+                    expected = addProjectCompletedEvent;
                     previous = expected;
                     var updated = (addProjectCompletedEventHandler) System.Delegate.Remove(previous, value);
                     // Removing a handler that another thread has just removed finds nothing to
                     // take out, and the list stays unchanged.
-                    previous = System.Threading.Interlocked.CompareExchange(ref ba, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref addProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -398,12 +398,12 @@ namespace IxtaVan.renrofen5 {
                 approveProjectCompletedEventHandler previous;
                 approveProjectCompletedEventHandler expected;
                 do {
-                    expected = bb;
+                    expected = approveProjectCompletedEvent;
                     previous = expected;
                     var updated = (approveProjectCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // The exchange is a full fence. A successful publish is visible to any thread
                     // that reads the field afterwards.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bb, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref approveProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -411,10 +411,10 @@ namespace IxtaVan.renrofen5 {
                 approveProjectCompletedEventHandler previous;
                 approveProjectCompletedEventHandler expected;
                 do {
-                    expected = bb;
+                    expected = approveProjectCompletedEvent;
                     previous = expected;
                     var updated = (approveProjectCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bb, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref approveProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -425,12 +425,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectMembersCompletedEventHandler previous;
                 getProjectMembersCompletedEventHandler expected;
                 do {
-                    expected = bc;
+                    expected = getProjectMembersCompletedEvent;
                     previous = expected;
                     var updated = (getProjectMembersCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // A handler added twice to getProjectMembersCompleted receives each completion
                     // twice.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bc, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectMembersCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -438,10 +438,10 @@ namespace IxtaVan.renrofen5 {
                 getProjectMembersCompletedEventHandler previous;
                 getProjectMembersCompletedEventHandler expected;
                 do {
-                    expected = bc;
+                    expected = getProjectMembersCompletedEvent;
                     previous = expected;
                     var updated = (getProjectMembersCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bc, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectMembersCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -452,12 +452,12 @@ namespace IxtaVan.renrofen5 {
                 addUserProjectCompletedEventHandler previous;
                 addUserProjectCompletedEventHandler expected;
                 do {
-                    expected = bd;
+                    expected = addUserProjectCompletedEvent;
                     previous = expected;
                     var updated = (addUserProjectCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // The combined list depends only on the snapshot in expected. Concurrent
                     // changes are absorbed by retrying, never by merging.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bd, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref addUserProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -465,10 +465,10 @@ namespace IxtaVan.renrofen5 {
                 addUserProjectCompletedEventHandler previous;
                 addUserProjectCompletedEventHandler expected;
                 do {
-                    expected = bd;
+                    expected = addUserProjectCompletedEvent;
                     previous = expected;
                     var updated = (addUserProjectCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bd, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref addUserProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -479,11 +479,11 @@ namespace IxtaVan.renrofen5 {
                 deleteUserProjectCompletedEventHandler previous;
                 deleteUserProjectCompletedEventHandler expected;
                 do {
-                    expected = be;
+                    expected = deleteUserProjectCompletedEvent;
                     previous = expected;
                     var updated = (deleteUserProjectCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // With no prior handlers the snapshot is null, and the result is value itself.
-                    previous = System.Threading.Interlocked.CompareExchange(ref be, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref deleteUserProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -491,10 +491,10 @@ namespace IxtaVan.renrofen5 {
                 deleteUserProjectCompletedEventHandler previous;
                 deleteUserProjectCompletedEventHandler expected;
                 do {
-                    expected = be;
+                    expected = deleteUserProjectCompletedEvent;
                     previous = expected;
                     var updated = (deleteUserProjectCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref be, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref deleteUserProjectCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -505,12 +505,12 @@ namespace IxtaVan.renrofen5 {
                 getUserProjectRolesCompletedEventHandler previous;
                 getUserProjectRolesCompletedEventHandler expected;
                 do {
-                    expected = bf;
+                    expected = getUserProjectRolesCompletedEvent;
                     previous = expected;
                     var updated = (getUserProjectRolesCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // Each retry re-reads the field. A pass never reuses a snapshot that has
                     // already lost a race.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bf, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getUserProjectRolesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -518,10 +518,10 @@ namespace IxtaVan.renrofen5 {
                 getUserProjectRolesCompletedEventHandler previous;
                 getUserProjectRolesCompletedEventHandler expected;
                 do {
-                    expected = bf;
+                    expected = getUserProjectRolesCompletedEvent;
                     previous = expected;
                     var updated = (getUserProjectRolesCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bf, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getUserProjectRolesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -532,12 +532,12 @@ namespace IxtaVan.renrofen5 {
                 getUserProjectsWithRolesCompletedEventHandler previous;
                 getUserProjectsWithRolesCompletedEventHandler expected;
                 do {
-                    expected = bg;
+                    expected = getUserProjectsWithRolesCompletedEvent;
                     previous = expected;
                     var updated = (getUserProjectsWithRolesCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // Two threads subscribing at once both end up in the list, in the order their
                     // exchanges succeeded.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bg, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getUserProjectsWithRolesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -545,10 +545,10 @@ namespace IxtaVan.renrofen5 {
                 getUserProjectsWithRolesCompletedEventHandler previous;
                 getUserProjectsWithRolesCompletedEventHandler expected;
                 do {
-                    expected = bg;
+                    expected = getUserProjectsWithRolesCompletedEvent;
                     previous = expected;
                     var updated = (getUserProjectsWithRolesCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bg, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getUserProjectsWithRolesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -559,10 +559,10 @@ namespace IxtaVan.renrofen5 {
                 getProjectRolesCompletedEventHandler previous;
                 getProjectRolesCompletedEventHandler expected;
                 do {
-                    expected = bh;
+                    expected = getProjectRolesCompletedEvent;
                     previous = expected;
                     var updated = (getProjectRolesCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bh, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectRolesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -570,10 +570,10 @@ namespace IxtaVan.renrofen5 {
                 getProjectRolesCompletedEventHandler previous;
                 getProjectRolesCompletedEventHandler expected;
                 do {
-                    expected = bh;
+                    expected = getProjectRolesCompletedEvent;
                     previous = expected;
                     var updated = (getProjectRolesCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bh, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectRolesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -584,12 +584,12 @@ namespace IxtaVan.renrofen5 {
                 updateProjectStatusCompletedEventHandler previous;
                 updateProjectStatusCompletedEventHandler expected;
                 do {
-                    expected = bi;
+                    expected = updateProjectStatusCompletedEvent;
                     previous = expected;
                     var updated = (updateProjectStatusCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // The loop ends only after a pass in which this thread's exchange was the one
                     // that changed the field.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bi, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref updateProjectStatusCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -597,10 +597,10 @@ namespace IxtaVan.renrofen5 {
                 updateProjectStatusCompletedEventHandler previous;
                 updateProjectStatusCompletedEventHandler expected;
                 do {
-                    expected = bi;
+                    expected = updateProjectStatusCompletedEvent;
                     previous = expected;
                     var updated = (updateProjectStatusCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bi, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref updateProjectStatusCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -611,12 +611,12 @@ namespace IxtaVan.renrofen5 {
                 getProjectMembersWithRolesCompletedEventHandler previous;
                 getProjectMembersWithRolesCompletedEventHandler expected;
                 do {
-                    expected = bj;
+                    expected = getProjectMembersWithRolesCompletedEvent;
                     previous = expected;
                     var updated = (getProjectMembersWithRolesCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // Subscription order decides invocation order for
                     // getProjectMembersWithRolesCompleted.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bj, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectMembersWithRolesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -624,10 +624,10 @@ namespace IxtaVan.renrofen5 {
                 getProjectMembersWithRolesCompletedEventHandler previous;
                 getProjectMembersWithRolesCompletedEventHandler expected;
                 do {
-                    expected = bj;
+                    expected = getProjectMembersWithRolesCompletedEvent;
                     previous = expected;
                     var updated = (getProjectMembersWithRolesCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bj, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getProjectMembersWithRolesCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -638,11 +638,11 @@ namespace IxtaVan.renrofen5 {
                 getAuditTrailsCompletedEventHandler previous;
                 getAuditTrailsCompletedEventHandler expected;
                 do {
-                    expected = bk;
+                    expected = getAuditTrailsCompletedEvent;
                     previous = expected;
                     var updated = (getAuditTrailsCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // A null value is ignored, so no null entry can enter the list.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bk, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getAuditTrailsCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -650,10 +650,10 @@ namespace IxtaVan.renrofen5 {
                 getAuditTrailsCompletedEventHandler previous;
                 getAuditTrailsCompletedEventHandler expected;
                 do {
-                    expected = bk;
+                    expected = getAuditTrailsCompletedEvent;
                     previous = expected;
                     var updated = (getAuditTrailsCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bk, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getAuditTrailsCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -664,12 +664,12 @@ namespace IxtaVan.renrofen5 {
                 getAuditTrailArrayCompletedEventHandler previous;
                 getAuditTrailArrayCompletedEventHandler expected;
                 do {
-                    expected = bl;
+                    expected = getAuditTrailArrayCompletedEvent;
                     previous = expected;
                     var updated = (getAuditTrailArrayCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // A handler added after a completion has been raised does not receive that
                     // earlier result.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bl, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getAuditTrailArrayCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -677,10 +677,10 @@ namespace IxtaVan.renrofen5 {
                 getAuditTrailArrayCompletedEventHandler previous;
                 getAuditTrailArrayCompletedEventHandler expected;
                 do {
-                    expected = bl;
+                    expected = getAuditTrailArrayCompletedEvent;
                     previous = expected;
                     var updated = (getAuditTrailArrayCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bl, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getAuditTrailArrayCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -691,12 +691,12 @@ namespace IxtaVan.renrofen5 {
                 getAuditTrailCompletedEventHandler previous;
                 getAuditTrailCompletedEventHandler expected;
                 do {
-                    expected = bm;
+                    expected = getAuditTrailCompletedEvent;
                     previous = expected;
                     var updated = (getAuditTrailCompletedEventHandler) System.Delegate.Combine(previous, value);
                     // The snapshot and the comparand are the same read, which keeps this update
                     // atomic with respect to other subscribers.
-                    previous = System.Threading.Interlocked.CompareExchange(ref bm, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getAuditTrailCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -704,10 +704,10 @@ namespace IxtaVan.renrofen5 {
                 getAuditTrailCompletedEventHandler previous;
                 getAuditTrailCompletedEventHandler expected;
                 do {
-                    expected = bm;
+                    expected = getAuditTrailCompletedEvent;
                     previous = expected;
                     var updated = (getAuditTrailCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bm, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getAuditTrailCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -718,12 +718,12 @@ namespace IxtaVan.renrofen5 {
                 getFilesystemsCompletedEventHandler previous;
                 getFilesystemsCompletedEventHandler expected;
                 do {
-                    expected = bn;
+                    expected = getFilesystemsCompletedEvent;
                     previous = expected;
                     // Combining builds a new invocation array each time, so each subscription
                     // costs time in proportion to the current list size.
                     var updated = (getFilesystemsCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bn, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getFilesystemsCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -731,10 +731,10 @@ namespace IxtaVan.renrofen5 {
                 getFilesystemsCompletedEventHandler previous;
                 getFilesystemsCompletedEventHandler expected;
                 do {
-                    expected = bn;
+                    expected = getFilesystemsCompletedEvent;
                     previous = expected;
                     var updated = (getFilesystemsCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bn, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getFilesystemsCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -745,12 +745,12 @@ namespace IxtaVan.renrofen5 {
                 getFilesystemArrayCompletedEventHandler previous;
                 getFilesystemArrayCompletedEventHandler expected;
                 do {
-                    expected = bo;
+                    expected = getFilesystemArrayCompletedEvent;
                     previous = expected;
                     // Concurrent add and remove calls on getFilesystemArrayCompleted are fully
                     // ordered by the successful exchanges.
                     var updated = (getFilesystemArrayCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bo, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getFilesystemArrayCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -758,10 +758,10 @@ namespace IxtaVan.renrofen5 {
                 getFilesystemArrayCompletedEventHandler previous;
                 getFilesystemArrayCompletedEventHandler expected;
                 do {
-                    expected = bo;
+                    expected = getFilesystemArrayCompletedEvent;
                     previous = expected;
                     var updated = (getFilesystemArrayCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bo, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getFilesystemArrayCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -772,12 +772,12 @@ namespace IxtaVan.renrofen5 {
                 getFilesystemDataArrayCompletedEventHandler previous;
                 getFilesystemDataArrayCompletedEventHandler expected;
                 do {
-                    expected = bp;
+                    expected = getFilesystemDataArrayCompletedEvent;
                     previous = expected;
                     // The list stored in the field is replaced only if it is still exactly the one
                     // this pass read.
                     var updated = (getFilesystemDataArrayCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bp, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getFilesystemDataArrayCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -785,10 +785,10 @@ namespace IxtaVan.renrofen5 {
                 getFilesystemDataArrayCompletedEventHandler previous;
                 getFilesystemDataArrayCompletedEventHandler expected;
                 do {
-                    expected = bp;
+                    expected = getFilesystemDataArrayCompletedEvent;
                     previous = expected;
                     var updated = (getFilesystemDataArrayCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bp, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getFilesystemDataArrayCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -799,12 +799,12 @@ namespace IxtaVan.renrofen5 {
                 getFilesystemCompletedEventHandler previous;
                 getFilesystemCompletedEventHandler expected;
                 do {
-                    expected = bq;
+                    expected = getFilesystemCompletedEvent;
                     previous = expected;
                     // After the loop ends, value is included in the next raise of
                     // getFilesystemCompleted that reads the field.
                     var updated = (getFilesystemCompletedEventHandler) System.Delegate.Combine(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bq, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getFilesystemCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }
@@ -812,12 +812,12 @@ namespace IxtaVan.renrofen5 {
                 getFilesystemCompletedEventHandler previous;
                 getFilesystemCompletedEventHandler expected;
                 do {
-                    expected = bq;
+                    expected = getFilesystemCompletedEvent;
                     previous = expected;
                     // Once the last handler is removed, the field is null again, and a raiser that
                     // checks for null skips invocation.
                     var updated = (getFilesystemCompletedEventHandler) System.Delegate.Remove(previous, value);
-                    previous = System.Threading.Interlocked.CompareExchange(ref bq, updated, expected);
+                    previous = System.Threading.Interlocked.CompareExchange(ref getFilesystemCompletedEvent, updated, expected);
                 }
                 while (!(object.ReferenceEquals(previous, expected)));
             }

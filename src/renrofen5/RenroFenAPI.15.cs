@@ -10,9 +10,9 @@ namespace IxtaVan.renrofen5 {
         /// discarded.
         /// </summary>
         private void OngetProjectArrayByUnixNameOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.getProjectArrayByUnixNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new getProjectArrayByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectArrayByUnixNameCompletedEvent(this, new getProjectArrayByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -65,11 +65,11 @@ namespace IxtaVan.renrofen5 {
         /// call are dropped without notice.
         /// </summary>
         private void OngetProjectOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.getProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Reading Result on the event args rethrows the stored Error when the call failed
                 // or was cancelled, so handlers should check Error and Cancelled first.
-                this.av(this, new getProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectCompletedEvent(this, new getProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetProjectByUnixNameOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.getProjectByUnixNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new getProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectByUnixNameCompletedEvent(this, new getProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteProjectOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.deleteProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new deleteProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteProjectCompletedEvent(this, new deleteProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteProjectByUnixNameOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.deleteProjectByUnixNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new deleteProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteProjectByUnixNameCompletedEvent(this, new deleteProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OnupdateProjectOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.updateProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateProjectCompletedEvent(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OnaddProjectOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.addProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new addProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addProjectCompletedEvent(this, new addProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnapproveProjectOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.approveProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new approveProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.approveProjectCompletedEvent(this, new approveProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetProjectMembersOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.getProjectMembersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new getProjectMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectMembersCompletedEvent(this, new getProjectMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddUserProjectOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.addUserProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new addUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserProjectCompletedEvent(this, new addUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +437,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteUserProjectOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.deleteUserProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new deleteUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserProjectCompletedEvent(this, new deleteUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetUserProjectRolesOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.getUserProjectRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new getUserProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserProjectRolesCompletedEvent(this, new getUserProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,9 +503,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetUserProjectsWithRolesOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.getUserProjectsWithRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new getUserProjectsWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserProjectsWithRolesCompletedEvent(this, new getUserProjectsWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -535,9 +535,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetProjectRolesOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.getProjectRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectRolesCompletedEvent(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -569,9 +569,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateProjectStatusOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.updateProjectStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new updateProjectStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateProjectStatusCompletedEvent(this, new updateProjectStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,9 +601,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetProjectMembersWithRolesOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.getProjectMembersWithRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new getProjectMembersWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectMembersWithRolesCompletedEvent(this, new getProjectMembersWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -636,9 +636,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetAuditTrailsOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.getAuditTrailsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new getAuditTrailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAuditTrailsCompletedEvent(this, new getAuditTrailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -670,9 +670,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetAuditTrailArrayOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.getAuditTrailArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new getAuditTrailArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAuditTrailArrayCompletedEvent(this, new getAuditTrailArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -703,9 +703,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetAuditTrailOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.getAuditTrailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new getAuditTrailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAuditTrailCompletedEvent(this, new getAuditTrailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -739,9 +739,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetFilesystemsOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.getFilesystemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new getFilesystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilesystemsCompletedEvent(this, new getFilesystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

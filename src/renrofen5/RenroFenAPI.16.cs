@@ -51,9 +51,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetFilesystemArrayOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.getFilesystemArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new getFilesystemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilesystemArrayCompletedEvent(this, new getFilesystemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetFilesystemDataArrayOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.getFilesystemDataArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new getFilesystemDataArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilesystemDataArrayCompletedEvent(this, new getFilesystemDataArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetFilesystemOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.getFilesystemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new getFilesystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilesystemCompletedEvent(this, new getFilesystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

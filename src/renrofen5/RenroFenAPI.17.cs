@@ -64,11 +64,11 @@ namespace IxtaVan.renrofen5 {
         /// async call goes unnoticed.
         /// </summary>
         private void OnupdateDocmanFolderOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.updateDocmanFolderCompletedEvent != null)) {
                 // The framework always passes InvokeCompletedEventArgs to this callback, so the
                 // cast holds. Results is unset when Error is non-null or Cancelled is true.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new updateDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateDocmanFolderCompletedEvent(this, new updateDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddDocmanFolderOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.addDocmanFolderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new addDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addDocmanFolderCompletedEvent(this, new addDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnsetDocmanProjectSettingsOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.setDocmanProjectSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new setDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDocmanProjectSettingsCompletedEvent(this, new setDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetDocmanProjectSettingsOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.getDocmanProjectSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new getDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanProjectSettingsCompletedEvent(this, new getDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerExtraFieldsOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.getTrackerExtraFieldsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new getTrackerExtraFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldsCompletedEvent(this, new getTrackerExtraFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerExtraFieldArrayOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.getTrackerExtraFieldArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new getTrackerExtraFieldArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldArrayCompletedEvent(this, new getTrackerExtraFieldArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.getTrackerExtraFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new getTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldCompletedEvent(this, new getTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.deleteTrackerExtraFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new deleteTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerExtraFieldCompletedEvent(this, new deleteTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.updateTrackerExtraFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new updateTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerExtraFieldCompletedEvent(this, new updateTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +448,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.addTrackerExtraFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new addTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerExtraFieldCompletedEvent(this, new addTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerExtraFieldElementsOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.getTrackerExtraFieldElementsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new getTrackerExtraFieldElementsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldElementsCompletedEvent(this, new getTrackerExtraFieldElementsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,9 +524,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerExtraFieldElementArrayOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.getTrackerExtraFieldElementArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new getTrackerExtraFieldElementArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldElementArrayCompletedEvent(this, new getTrackerExtraFieldElementArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,9 +557,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.getTrackerExtraFieldElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new getTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldElementCompletedEvent(this, new getTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -592,9 +592,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.deleteTrackerExtraFieldElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new deleteTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerExtraFieldElementCompletedEvent(this, new deleteTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -639,9 +639,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.updateTrackerExtraFieldElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new updateTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerExtraFieldElementCompletedEvent(this, new updateTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

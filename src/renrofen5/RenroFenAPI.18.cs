@@ -32,11 +32,11 @@ namespace IxtaVan.renrofen5 {
         private void OnaddTrackerQueryOperationCompleted(object arg) {
             // With no subscriber the outcome is dropped, including any server fault, so callers
             // that need errors from the async form must attach a handler before starting the call.
-            if ((this.fs != null)) {
+            if ((this.addTrackerQueryCompletedEvent != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for every call made through this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new addTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerQueryCompletedEvent(this, new addTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +70,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerQueryFieldsOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.getTrackerQueryFieldsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new getTrackerQueryFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerQueryFieldsCompletedEvent(this, new getTrackerQueryFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +118,9 @@ namespace IxtaVan.renrofen5 {
         /// casting.
         /// </summary>
         private void OndeleteTrackerQueryFieldOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.deleteTrackerQueryFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new deleteTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerQueryFieldCompletedEvent(this, new deleteTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerQueryFieldOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.addTrackerQueryFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new addTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerQueryFieldCompletedEvent(this, new addTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +207,9 @@ namespace IxtaVan.renrofen5 {
         /// the UI may touch controls directly.
         /// </summary>
         private void OngetTrackersOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.getTrackersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new getTrackersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackersCompletedEvent(this, new getTrackersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerArrayOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.getTrackerArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new getTrackerArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerArrayCompletedEvent(this, new getTrackerArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.getTrackerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new getTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerCompletedEvent(this, new getTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +312,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerFullOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.getTrackerFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new getTrackerFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerFullCompletedEvent(this, new getTrackerFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace IxtaVan.renrofen5 {
         /// here.
         /// </summary>
         private void OndeleteTrackerOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.deleteTrackerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new deleteTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerCompletedEvent(this, new deleteTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.updateTrackerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new updateTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerCompletedEvent(this, new updateTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -484,9 +484,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.addTrackerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new addTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerCompletedEvent(this, new addTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerTechniciansOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.getTrackerTechniciansCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new getTrackerTechniciansCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerTechniciansCompletedEvent(this, new getTrackerTechniciansCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerTimeCodesOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.getTrackerTimeCodesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new getTrackerTimeCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerTimeCodesCompletedEvent(this, new getTrackerTimeCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerTimeCodeArrayOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.getTrackerTimeCodeArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gf(this, new getTrackerTimeCodeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerTimeCodeArrayCompletedEvent(this, new getTrackerTimeCodeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -621,9 +621,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.gg != null)) {
+            if ((this.getTrackerTimeCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gg(this, new getTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerTimeCodeCompletedEvent(this, new getTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.gh != null)) {
+            if ((this.deleteTrackerTimeCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gh(this, new deleteTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerTimeCodeCompletedEvent(this, new deleteTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -689,9 +689,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.gi != null)) {
+            if ((this.updateTrackerTimeCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gi(this, new updateTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerTimeCodeCompletedEvent(this, new updateTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -729,9 +729,9 @@ namespace IxtaVan.renrofen5 {
         /// completion callback in this class.
         /// </summary>
         private void OnaddTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.gj != null)) {
+            if ((this.addTrackerTimeCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gj(this, new addTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerTimeCodeCompletedEvent(this, new addTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

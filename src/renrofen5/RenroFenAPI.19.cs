@@ -30,9 +30,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateForumOperationCompleted(object arg) {
-            if ((this.hs != null)) {
+            if ((this.updateForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hs(this, new updateForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateForumCompletedEvent(this, new updateForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -76,9 +76,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddForumOperationCompleted(object arg) {
-            if ((this.ht != null)) {
+            if ((this.addForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ht(this, new addForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addForumCompletedEvent(this, new addForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,9 +108,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteForumOperationCompleted(object arg) {
-            if ((this.hu != null)) {
+            if ((this.deleteForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hu(this, new deleteForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteForumCompletedEvent(this, new deleteForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

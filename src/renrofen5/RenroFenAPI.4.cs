@@ -20,7 +20,7 @@ namespace IxtaVan.renrofen5 {
                 // handlers run in the order they were subscribed. Combining with a null field
                 // yields just the new handler, and a null value leaves the list as it was. The
                 // cast is needed because Combine returns the untyped Delegate.
-                this.ev = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(this.ev, value);
+                this.addTrackerItemDuplicateCompletedEvent = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(this.addTrackerItemDuplicateCompletedEvent, value);
             }
             remove {
                 // Delegate.Remove takes out only the last occurrence of the handler. A handler
@@ -28,16 +28,16 @@ namespace IxtaVan.renrofen5 {
                 // one that was never added leaves the list unchanged. When the last handler is
                 // removed the field goes back to null, so whatever raises the event has to check
                 // for null first.
-                this.ev = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(this.ev, value);
+                this.addTrackerItemDuplicateCompletedEvent = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(this.addTrackerItemDuplicateCompletedEvent, value);
             }
         }
         
         public event deleteTrackerItemDuplicateCompletedEventHandler deleteTrackerItemDuplicateCompleted {
             add {
-                this.ew = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(this.ew, value);
+                this.deleteTrackerItemDuplicateCompletedEvent = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(this.deleteTrackerItemDuplicateCompletedEvent, value);
             }
             remove {
-                this.ew = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(this.ew, value);
+                this.deleteTrackerItemDuplicateCompletedEvent = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(this.deleteTrackerItemDuplicateCompletedEvent, value);
             }
         }
         
@@ -47,28 +47,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemRelationsCompletedEventHandler getTrackerItemRelationsCompleted {
             add {
-                this.ex = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Combine(this.ex, value);
+                this.getTrackerItemRelationsCompletedEvent = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemRelationsCompletedEvent, value);
             }
             remove {
-                this.ex = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Remove(this.ex, value);
+                this.getTrackerItemRelationsCompletedEvent = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemRelationsCompletedEvent, value);
             }
         }
         
         public event deleteTrackerItemRelationCompletedEventHandler deleteTrackerItemRelationCompleted {
             add {
-                this.ey = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(this.ey, value);
+                this.deleteTrackerItemRelationCompletedEvent = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(this.deleteTrackerItemRelationCompletedEvent, value);
             }
             remove {
-                this.ey = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(this.ey, value);
+                this.deleteTrackerItemRelationCompletedEvent = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(this.deleteTrackerItemRelationCompletedEvent, value);
             }
         }
         
         public event addTrackerItemRelationCompletedEventHandler addTrackerItemRelationCompleted {
             add {
-                this.ez = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(this.ez, value);
+                this.addTrackerItemRelationCompletedEvent = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(this.addTrackerItemRelationCompletedEvent, value);
             }
             remove {
-                this.ez = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(this.ez, value);
+                this.addTrackerItemRelationCompletedEvent = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(this.addTrackerItemRelationCompletedEvent, value);
             }
         }
         
@@ -79,28 +79,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemsCompletedEventHandler getTrackerItemsCompleted {
             add {
-                this.fa = (getTrackerItemsCompletedEventHandler)System.Delegate.Combine(this.fa, value);
+                this.getTrackerItemsCompletedEvent = (getTrackerItemsCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemsCompletedEvent, value);
             }
             remove {
-                this.fa = (getTrackerItemsCompletedEventHandler)System.Delegate.Remove(this.fa, value);
+                this.getTrackerItemsCompletedEvent = (getTrackerItemsCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemsCompletedEvent, value);
             }
         }
         
         public event getTrackerItemsFullCompletedEventHandler getTrackerItemsFullCompleted {
             add {
-                this.fb = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Combine(this.fb, value);
+                this.getTrackerItemsFullCompletedEvent = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemsFullCompletedEvent, value);
             }
             remove {
-                this.fb = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Remove(this.fb, value);
+                this.getTrackerItemsFullCompletedEvent = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemsFullCompletedEvent, value);
             }
         }
         
         public event getTrackerItemArrayCompletedEventHandler getTrackerItemArrayCompleted {
             add {
-                this.fc = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Combine(this.fc, value);
+                this.getTrackerItemArrayCompletedEvent = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemArrayCompletedEvent, value);
             }
             remove {
-                this.fc = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Remove(this.fc, value);
+                this.getTrackerItemArrayCompletedEvent = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemArrayCompletedEvent, value);
             }
         }
         
@@ -110,28 +110,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemCompletedEventHandler getTrackerItemCompleted {
             add {
-                this.fd = (getTrackerItemCompletedEventHandler)System.Delegate.Combine(this.fd, value);
+                this.getTrackerItemCompletedEvent = (getTrackerItemCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemCompletedEvent, value);
             }
             remove {
-                this.fd = (getTrackerItemCompletedEventHandler)System.Delegate.Remove(this.fd, value);
+                this.getTrackerItemCompletedEvent = (getTrackerItemCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemCompletedEvent, value);
             }
         }
         
         public event getTrackerItemFullCompletedEventHandler getTrackerItemFullCompleted {
             add {
-                this.fe = (getTrackerItemFullCompletedEventHandler)System.Delegate.Combine(this.fe, value);
+                this.getTrackerItemFullCompletedEvent = (getTrackerItemFullCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemFullCompletedEvent, value);
             }
             remove {
-                this.fe = (getTrackerItemFullCompletedEventHandler)System.Delegate.Remove(this.fe, value);
+                this.getTrackerItemFullCompletedEvent = (getTrackerItemFullCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemFullCompletedEvent, value);
             }
         }
         
         public event deleteTrackerItemCompletedEventHandler deleteTrackerItemCompleted {
             add {
-                this.ff = (deleteTrackerItemCompletedEventHandler)System.Delegate.Combine(this.ff, value);
+                this.deleteTrackerItemCompletedEvent = (deleteTrackerItemCompletedEventHandler)System.Delegate.Combine(this.deleteTrackerItemCompletedEvent, value);
             }
             remove {
-                this.ff = (deleteTrackerItemCompletedEventHandler)System.Delegate.Remove(this.ff, value);
+                this.deleteTrackerItemCompletedEvent = (deleteTrackerItemCompletedEventHandler)System.Delegate.Remove(this.deleteTrackerItemCompletedEvent, value);
             }
         }
         
@@ -141,73 +141,73 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event updateTrackerItemFullCompletedEventHandler updateTrackerItemFullCompleted {
             add {
-                this.fg = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Combine(this.fg, value);
+                this.updateTrackerItemFullCompletedEvent = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Combine(this.updateTrackerItemFullCompletedEvent, value);
             }
             remove {
-                this.fg = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Remove(this.fg, value);
+                this.updateTrackerItemFullCompletedEvent = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Remove(this.updateTrackerItemFullCompletedEvent, value);
             }
         }
         
         public event addTrackerItemCompletedEventHandler addTrackerItemCompleted {
             add {
-                this.fh = (addTrackerItemCompletedEventHandler)System.Delegate.Combine(this.fh, value);
+                this.addTrackerItemCompletedEvent = (addTrackerItemCompletedEventHandler)System.Delegate.Combine(this.addTrackerItemCompletedEvent, value);
             }
             remove {
-                this.fh = (addTrackerItemCompletedEventHandler)System.Delegate.Remove(this.fh, value);
+                this.addTrackerItemCompletedEvent = (addTrackerItemCompletedEventHandler)System.Delegate.Remove(this.addTrackerItemCompletedEvent, value);
             }
         }
         
         public event addTrackerItemFullCompletedEventHandler addTrackerItemFullCompleted {
             add {
-                this.fi = (addTrackerItemFullCompletedEventHandler)System.Delegate.Combine(this.fi, value);
+                this.addTrackerItemFullCompletedEvent = (addTrackerItemFullCompletedEventHandler)System.Delegate.Combine(this.addTrackerItemFullCompletedEvent, value);
             }
             remove {
-                this.fi = (addTrackerItemFullCompletedEventHandler)System.Delegate.Remove(this.fi, value);
+                this.addTrackerItemFullCompletedEvent = (addTrackerItemFullCompletedEventHandler)System.Delegate.Remove(this.addTrackerItemFullCompletedEvent, value);
             }
         }
         
         public event getTrackerItemsShortCompletedEventHandler getTrackerItemsShortCompleted {
             add {
-                this.fj = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Combine(this.fj, value);
+                this.getTrackerItemsShortCompletedEvent = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemsShortCompletedEvent, value);
             }
             remove {
-                this.fj = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Remove(this.fj, value);
+                this.getTrackerItemsShortCompletedEvent = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemsShortCompletedEvent, value);
             }
         }
         
         public event getSubItemsCompletedEventHandler getSubItemsCompleted {
             add {
-                this.fk = (getSubItemsCompletedEventHandler)System.Delegate.Combine(this.fk, value);
+                this.getSubItemsCompletedEvent = (getSubItemsCompletedEventHandler)System.Delegate.Combine(this.getSubItemsCompletedEvent, value);
             }
             remove {
-                this.fk = (getSubItemsCompletedEventHandler)System.Delegate.Remove(this.fk, value);
+                this.getSubItemsCompletedEvent = (getSubItemsCompletedEventHandler)System.Delegate.Remove(this.getSubItemsCompletedEvent, value);
             }
         }
         
         public event getTrackerQuerysCompletedEventHandler getTrackerQuerysCompleted {
             add {
-                this.fl = (getTrackerQuerysCompletedEventHandler)System.Delegate.Combine(this.fl, value);
+                this.getTrackerQuerysCompletedEvent = (getTrackerQuerysCompletedEventHandler)System.Delegate.Combine(this.getTrackerQuerysCompletedEvent, value);
             }
             remove {
-                this.fl = (getTrackerQuerysCompletedEventHandler)System.Delegate.Remove(this.fl, value);
+                this.getTrackerQuerysCompletedEvent = (getTrackerQuerysCompletedEventHandler)System.Delegate.Remove(this.getTrackerQuerysCompletedEvent, value);
             }
         }
         
         public event getTrackerQueryArrayCompletedEventHandler getTrackerQueryArrayCompleted {
             add {
-                this.fm = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Combine(this.fm, value);
+                this.getTrackerQueryArrayCompletedEvent = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Combine(this.getTrackerQueryArrayCompletedEvent, value);
             }
             remove {
-                this.fm = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Remove(this.fm, value);
+                this.getTrackerQueryArrayCompletedEvent = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Remove(this.getTrackerQueryArrayCompletedEvent, value);
             }
         }
         
         public event getTrackerQueryCompletedEventHandler getTrackerQueryCompleted {
             add {
-                this.fn = (getTrackerQueryCompletedEventHandler)System.Delegate.Combine(this.fn, value);
+                this.getTrackerQueryCompletedEvent = (getTrackerQueryCompletedEventHandler)System.Delegate.Combine(this.getTrackerQueryCompletedEvent, value);
             }
             remove {
-                this.fn = (getTrackerQueryCompletedEventHandler)System.Delegate.Remove(this.fn, value);
+                this.getTrackerQueryCompletedEvent = (getTrackerQueryCompletedEventHandler)System.Delegate.Remove(this.getTrackerQueryCompletedEvent, value);
             }
         }
         
@@ -218,46 +218,46 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemsByQueryIdCompletedEventHandler getTrackerItemsByQueryIdCompleted {
             add {
-                this.fo = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Combine(this.fo, value);
+                this.getTrackerItemsByQueryIdCompletedEvent = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemsByQueryIdCompletedEvent, value);
             }
             remove {
-                this.fo = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Remove(this.fo, value);
+                this.getTrackerItemsByQueryIdCompletedEvent = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemsByQueryIdCompletedEvent, value);
             }
         }
         
         public event getTrackerItemsFullByQueryIdCompletedEventHandler getTrackerItemsFullByQueryIdCompleted {
             add {
-                this.fp = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Combine(this.fp, value);
+                this.getTrackerItemsFullByQueryIdCompletedEvent = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Combine(this.getTrackerItemsFullByQueryIdCompletedEvent, value);
             }
             remove {
-                this.fp = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Remove(this.fp, value);
+                this.getTrackerItemsFullByQueryIdCompletedEvent = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Remove(this.getTrackerItemsFullByQueryIdCompletedEvent, value);
             }
         }
         
         public event deleteTrackerQueryCompletedEventHandler deleteTrackerQueryCompleted {
             add {
-                this.fq = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Combine(this.fq, value);
+                this.deleteTrackerQueryCompletedEvent = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Combine(this.deleteTrackerQueryCompletedEvent, value);
             }
             remove {
-                this.fq = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Remove(this.fq, value);
+                this.deleteTrackerQueryCompletedEvent = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Remove(this.deleteTrackerQueryCompletedEvent, value);
             }
         }
         
         public event updateTrackerQueryCompletedEventHandler updateTrackerQueryCompleted {
             add {
-                this.fr = (updateTrackerQueryCompletedEventHandler)System.Delegate.Combine(this.fr, value);
+                this.updateTrackerQueryCompletedEvent = (updateTrackerQueryCompletedEventHandler)System.Delegate.Combine(this.updateTrackerQueryCompletedEvent, value);
             }
             remove {
-                this.fr = (updateTrackerQueryCompletedEventHandler)System.Delegate.Remove(this.fr, value);
+                this.updateTrackerQueryCompletedEvent = (updateTrackerQueryCompletedEventHandler)System.Delegate.Remove(this.updateTrackerQueryCompletedEvent, value);
             }
         }
         
         public event addTrackerQueryCompletedEventHandler addTrackerQueryCompleted {
             add {
-                this.fs = (addTrackerQueryCompletedEventHandler)System.Delegate.Combine(this.fs, value);
+                this.addTrackerQueryCompletedEvent = (addTrackerQueryCompletedEventHandler)System.Delegate.Combine(this.addTrackerQueryCompletedEvent, value);
             }
             remove {
-                this.fs = (addTrackerQueryCompletedEventHandler)System.Delegate.Remove(this.fs, value);
+                this.addTrackerQueryCompletedEvent = (addTrackerQueryCompletedEventHandler)System.Delegate.Remove(this.addTrackerQueryCompletedEvent, value);
             }
         }
         
@@ -267,19 +267,19 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerQueryFieldsCompletedEventHandler getTrackerQueryFieldsCompleted {
             add {
-                this.ft = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Combine(this.ft, value);
+                this.getTrackerQueryFieldsCompletedEvent = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Combine(this.getTrackerQueryFieldsCompletedEvent, value);
             }
             remove {
-                this.ft = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Remove(this.ft, value);
+                this.getTrackerQueryFieldsCompletedEvent = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Remove(this.getTrackerQueryFieldsCompletedEvent, value);
             }
         }
         
         public event deleteTrackerQueryFieldCompletedEventHandler deleteTrackerQueryFieldCompleted {
             add {
-                this.fu = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Combine(this.fu, value);
+                this.deleteTrackerQueryFieldCompletedEvent = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Combine(this.deleteTrackerQueryFieldCompletedEvent, value);
             }
             remove {
-                this.fu = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Remove(this.fu, value);
+                this.deleteTrackerQueryFieldCompletedEvent = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Remove(this.deleteTrackerQueryFieldCompletedEvent, value);
             }
         }
     }

@@ -427,9 +427,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFileVersionsOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.getDocmanFileVersionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new getDocmanFileVersionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFileVersionsCompletedEvent(this, new getDocmanFileVersionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -461,9 +461,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFileVersionArrayOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.getDocmanFileVersionArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new getDocmanFileVersionArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFileVersionArrayCompletedEvent(this, new getDocmanFileVersionArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -494,9 +494,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.getDocmanFileVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new getDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFileVersionCompletedEvent(this, new getDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -526,9 +526,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OndeleteDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.deleteDocmanFileVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new deleteDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteDocmanFileVersionCompletedEvent(this, new deleteDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -560,9 +560,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OnaddDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.addDocmanFileVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new addDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addDocmanFileVersionCompletedEvent(this, new addDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -592,9 +592,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFoldersOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.getDocmanFoldersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new getDocmanFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFoldersCompletedEvent(this, new getDocmanFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -626,9 +626,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFolderArrayOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.getDocmanFolderArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new getDocmanFolderArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFolderArrayCompletedEvent(this, new getDocmanFolderArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -658,9 +658,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OngetDocmanFolderOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.getDocmanFolderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new getDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFolderCompletedEvent(this, new getDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -694,9 +694,9 @@ namespace IxtaVan.renrofen5 {
         }
 
         private void OndeleteDocmanFolderOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.deleteDocmanFolderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new deleteDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteDocmanFolderCompletedEvent(this, new deleteDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -70,11 +70,11 @@ namespace IxtaVan.renrofen5 {
         private void OnaddTrackerExtraFieldElementOperationCompleted(object arg) {
             // If nobody has subscribed, the result is dropped without notice, and so is any error
             // or cancellation.
-            if ((this.dv != null)) {
+            if ((this.addTrackerExtraFieldElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on unchanged, so a handler must check them before
                 // it reads the result.
-                this.dv(this, new addTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerExtraFieldElementCompletedEvent(this, new addTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -492,9 +492,9 @@ namespace IxtaVan.renrofen5
         /// Result and fault reach handlers only through the event.
         /// </summary>
         private void OnaddTrackerItemDuplicateOperationCompleted(object arg) {
-            if ((this.ev != null)) {
+            if ((this.addTrackerItemDuplicateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ev(this, new addTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemDuplicateCompletedEvent(this, new addTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +531,9 @@ namespace IxtaVan.renrofen5
         /// Completion for duplicate removal.
         /// </summary>
         private void OndeleteTrackerItemDuplicateOperationCompleted(object arg) {
-            if ((this.ew != null)) {
+            if ((this.deleteTrackerItemDuplicateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ew(this, new deleteTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemDuplicateCompletedEvent(this, new deleteTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,9 +571,9 @@ namespace IxtaVan.renrofen5
         /// Relations reach handlers as the first result.
         /// </summary>
         private void OngetTrackerItemRelationsOperationCompleted(object arg) {
-            if ((this.ex != null)) {
+            if ((this.getTrackerItemRelationsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new getTrackerItemRelationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemRelationsCompletedEvent(this, new getTrackerItemRelationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -609,9 +609,9 @@ namespace IxtaVan.renrofen5
         /// Completion for relation removal.
         /// </summary>
         private void OndeleteTrackerItemRelationOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.deleteTrackerItemRelationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new deleteTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemRelationCompletedEvent(this, new deleteTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -649,9 +649,9 @@ namespace IxtaVan.renrofen5
         /// Completion for relation additions.
         /// </summary>
         private void OnaddTrackerItemRelationOperationCompleted(object arg) {
-            if ((this.ez != null)) {
+            if ((this.addTrackerItemRelationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ez(this, new addTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemRelationCompletedEvent(this, new addTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -711,9 +711,9 @@ namespace IxtaVan.renrofen5
         /// The list of items reaches subscribers on the captured context.
         /// </summary>
         private void OngetTrackerItemsOperationCompleted(object arg) {
-            if ((this.fa != null)) {
+            if ((this.getTrackerItemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new getTrackerItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsCompletedEvent(this, new getTrackerItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

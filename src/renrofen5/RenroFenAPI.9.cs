@@ -49,9 +49,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsFullOperationCompleted(object arg) {
-            if ((this.fb != null)) {
+            if ((this.getTrackerItemsFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new getTrackerItemsFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsFullCompletedEvent(this, new getTrackerItemsFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +78,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemArrayOperationCompleted(object arg) {
-            if ((this.fc != null)) {
+            if ((this.getTrackerItemArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new getTrackerItemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemArrayCompletedEvent(this, new getTrackerItemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemOperationCompleted(object arg) {
-            if ((this.fd != null)) {
+            if ((this.getTrackerItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fd(this, new getTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemCompletedEvent(this, new getTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemFullOperationCompleted(object arg) {
-            if ((this.fe != null)) {
+            if ((this.getTrackerItemFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fe(this, new getTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemFullCompletedEvent(this, new getTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerItemOperationCompleted(object arg) {
-            if ((this.ff != null)) {
+            if ((this.deleteTrackerItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new deleteTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemCompletedEvent(this, new deleteTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerItemFullOperationCompleted(object arg) {
-            if ((this.fg != null)) {
+            if ((this.updateTrackerItemFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new updateTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerItemFullCompletedEvent(this, new updateTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerItemOperationCompleted(object arg) {
-            if ((this.fh != null)) {
+            if ((this.addTrackerItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fh(this, new addTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemCompletedEvent(this, new addTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnaddTrackerItemFullOperationCompleted(object arg) {
-            if ((this.fi != null)) {
+            if ((this.addTrackerItemFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new addTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemFullCompletedEvent(this, new addTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +345,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsShortOperationCompleted(object arg) {
-            if ((this.fj != null)) {
+            if ((this.getTrackerItemsShortCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new getTrackerItemsShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsShortCompletedEvent(this, new getTrackerItemsShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetSubItemsOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.getSubItemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new getSubItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubItemsCompletedEvent(this, new getSubItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerQuerysOperationCompleted(object arg) {
-            if ((this.fl != null)) {
+            if ((this.getTrackerQuerysCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new getTrackerQuerysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerQuerysCompletedEvent(this, new getTrackerQuerysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerQueryArrayOperationCompleted(object arg) {
-            if ((this.fm != null)) {
+            if ((this.getTrackerQueryArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new getTrackerQueryArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerQueryArrayCompletedEvent(this, new getTrackerQueryArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerQueryOperationCompleted(object arg) {
-            if ((this.fn != null)) {
+            if ((this.getTrackerQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fn(this, new getTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerQueryCompletedEvent(this, new getTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsByQueryIdOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.getTrackerItemsByQueryIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new getTrackerItemsByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsByQueryIdCompletedEvent(this, new getTrackerItemsByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,9 +539,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OngetTrackerItemsFullByQueryIdOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.getTrackerItemsFullByQueryIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new getTrackerItemsFullByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsFullByQueryIdCompletedEvent(this, new getTrackerItemsFullByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OndeleteTrackerQueryOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.deleteTrackerQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fq(this, new deleteTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerQueryCompletedEvent(this, new deleteTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,9 +601,9 @@ namespace IxtaVan.renrofen5 {
         }
         
         private void OnupdateTrackerQueryOperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.updateTrackerQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new updateTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerQueryCompletedEvent(this, new updateTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

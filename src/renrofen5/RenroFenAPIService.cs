@@ -45,13 +45,13 @@ namespace IxtaVan.renrofen5
 		/// and any Error are dropped silently, so failures go unseen.
 		/// </summary>
 		private void OngetCruisecontrolAssigneesOperationCompleted(object arg) {
-			if ((this.gk != null)) {
+			if ((this.getCruisecontrolAssigneesCompletedEvent != null)) {
 				// The framework always passes InvokeCompletedEventArgs to this callback, so the
 				// cast cannot fail here.
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// Error, Cancelled and UserState are passed through unchanged. Reading Result on
 				// the new args rethrows Error if it is set, so handlers should check Error first.
-				this.gk(this, new getCruisecontrolAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getCruisecontrolAssigneesCompletedEvent(this, new getCruisecontrolAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -81,9 +81,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OnaddCruisecontrolAssigneeOperationCompleted(object arg) {
-			if ((this.gl != null)) {
+			if ((this.addCruisecontrolAssigneeCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gl(this, new addCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.addCruisecontrolAssigneeCompletedEvent(this, new addCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -111,9 +111,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OndeleteCruisecontrolAssigneeOperationCompleted(object arg) {
-			if ((this.gm != null)) {
+			if ((this.deleteCruisecontrolAssigneeCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gm(this, new deleteCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.deleteCruisecontrolAssigneeCompletedEvent(this, new deleteCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -141,9 +141,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolBuildChangeUsersOperationCompleted(object arg) {
-			if ((this.gn != null)) {
+			if ((this.getCruisecontrolBuildChangeUsersCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gn(this, new getCruisecontrolBuildChangeUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getCruisecontrolBuildChangeUsersCompletedEvent(this, new getCruisecontrolBuildChangeUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -169,9 +169,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OnaddCruisecontrolBuildChangeUserOperationCompleted(object arg) {
-			if ((this.go != null)) {
+			if ((this.addCruisecontrolBuildChangeUserCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.go(this, new addCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.addCruisecontrolBuildChangeUserCompletedEvent(this, new addCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -197,9 +197,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OndeleteCruisecontrolBuildChangeUserOperationCompleted(object arg) {
-			if ((this.gp != null)) {
+			if ((this.deleteCruisecontrolBuildChangeUserCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gp(this, new deleteCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.deleteCruisecontrolBuildChangeUserCompletedEvent(this, new deleteCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -228,9 +228,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolBuildsOperationCompleted(object arg) {
-			if ((this.gq != null)) {
+			if ((this.getCruisecontrolBuildsCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gq(this, new getCruisecontrolBuildsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getCruisecontrolBuildsCompletedEvent(this, new getCruisecontrolBuildsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -262,9 +262,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolBuildArrayOperationCompleted(object arg) {
-			if ((this.gr != null)) {
+			if ((this.getCruisecontrolBuildArrayCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gr(this, new getCruisecontrolBuildArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getCruisecontrolBuildArrayCompletedEvent(this, new getCruisecontrolBuildArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -294,9 +294,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolBuildOperationCompleted(object arg) {
-			if ((this.gs != null)) {
+			if ((this.getCruisecontrolBuildCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gs(this, new getCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getCruisecontrolBuildCompletedEvent(this, new getCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -324,9 +324,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OndeleteCruisecontrolBuildOperationCompleted(object arg) {
-			if ((this.gt != null)) {
+			if ((this.deleteCruisecontrolBuildCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gt(this, new deleteCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.deleteCruisecontrolBuildCompletedEvent(this, new deleteCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -366,9 +366,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OnupdateCruisecontrolBuildOperationCompleted(object arg) {
-			if ((this.gu != null)) {
+			if ((this.updateCruisecontrolBuildCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gu(this, new updateCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.updateCruisecontrolBuildCompletedEvent(this, new updateCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -408,9 +408,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OnaddCruisecontrolBuildOperationCompleted(object arg) {
-			if ((this.gv != null)) {
+			if ((this.addCruisecontrolBuildCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gv(this, new addCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.addCruisecontrolBuildCompletedEvent(this, new addCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -438,9 +438,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolDefectsOperationCompleted(object arg) {
-			if ((this.gw != null)) {
+			if ((this.getCruisecontrolDefectsCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gw(this, new getCruisecontrolDefectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getCruisecontrolDefectsCompletedEvent(this, new getCruisecontrolDefectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -471,9 +471,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolDefectArrayOperationCompleted(object arg) {
-			if ((this.gx != null)) {
+			if ((this.getCruisecontrolDefectArrayCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gx(this, new getCruisecontrolDefectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getCruisecontrolDefectArrayCompletedEvent(this, new getCruisecontrolDefectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -501,9 +501,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OngetCruisecontrolDefectOperationCompleted(object arg) {
-			if ((this.gy != null)) {
+			if ((this.getCruisecontrolDefectCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gy(this, new getCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.getCruisecontrolDefectCompletedEvent(this, new getCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -532,9 +532,9 @@ namespace IxtaVan.renrofen5
 		}
 		
 		private void OndeleteCruisecontrolDefectOperationCompleted(object arg) {
-			if ((this.gz != null)) {
+			if ((this.deleteCruisecontrolDefectCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gz(this, new deleteCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.deleteCruisecontrolDefectCompletedEvent(this, new deleteCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

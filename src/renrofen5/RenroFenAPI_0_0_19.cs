@@ -10,8 +10,8 @@ namespace IxtaVan.renrofen5 {
         public event updateCruisecontrolBuildCompletedEventHandler updateCruisecontrolBuildCompleted {
             // Each event's add and remove accessors must use the same member. If they differed, a
             // handler attached here could never be detached through this event.
-            add { gu += value; }
-            remove { gu -= value; }
+            add { updateCruisecontrolBuildCompletedEvent += value; }
+            remove { updateCruisecontrolBuildCompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -19,166 +19,166 @@ namespace IxtaVan.renrofen5 {
             // Every event has its own member, distinct from all others in this class. Subscribing
             // to one completion therefore never raises a handler for another operation, even one
             // on the same resource.
-            add { gv += value; }
-            remove { gv -= value; }
+            add { addCruisecontrolBuildCompletedEvent += value; }
+            remove { addCruisecontrolBuildCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getCruisecontrolDefectsCompletedEventHandler getCruisecontrolDefectsCompleted {
             // The plural "Defects" and the "DefectArray" completions are raised through separate
             // events. A caller waiting on one call does not hear about the other.
-            add { gw += value; }
-            remove { gw -= value; }
+            add { getCruisecontrolDefectsCompletedEvent += value; }
+            remove { getCruisecontrolDefectsCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getCruisecontrolDefectArrayCompletedEventHandler getCruisecontrolDefectArrayCompleted {
-            add { gx += value; }
-            remove { gx -= value; }
+            add { getCruisecontrolDefectArrayCompletedEvent += value; }
+            remove { getCruisecontrolDefectArrayCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getCruisecontrolDefectCompletedEventHandler getCruisecontrolDefectCompleted {
-            add { gy += value; }
-            remove { gy -= value; }
+            add { getCruisecontrolDefectCompletedEvent += value; }
+            remove { getCruisecontrolDefectCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event deleteCruisecontrolDefectCompletedEventHandler deleteCruisecontrolDefectCompleted {
-            add { gz += value; }
-            remove { gz -= value; }
+            add { deleteCruisecontrolDefectCompletedEvent += value; }
+            remove { deleteCruisecontrolDefectCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event updateCruisecontrolDefectCompletedEventHandler updateCruisecontrolDefectCompleted {
-            add { ha += value; }
-            remove { ha -= value; }
+            add { updateCruisecontrolDefectCompletedEvent += value; }
+            remove { updateCruisecontrolDefectCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event addCruisecontrolDefectCompletedEventHandler addCruisecontrolDefectCompleted {
-            add { hb += value; }
-            remove { hb -= value; }
+            add { addCruisecontrolDefectCompletedEvent += value; }
+            remove { addCruisecontrolDefectCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getCruisecontrolPublishersCompletedEventHandler getCruisecontrolPublishersCompleted {
-            add { hc += value; }
-            remove { hc -= value; }
+            add { getCruisecontrolPublishersCompletedEvent += value; }
+            remove { getCruisecontrolPublishersCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event addCruisecontrolPublisherCompletedEventHandler addCruisecontrolPublisherCompleted {
-            add { hd += value; }
-            remove { hd -= value; }
+            add { addCruisecontrolPublisherCompletedEvent += value; }
+            remove { addCruisecontrolPublisherCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event deleteCruisecontrolPublisherCompletedEventHandler deleteCruisecontrolPublisherCompleted {
-            add { he += value; }
-            remove { he -= value; }
+            add { deleteCruisecontrolPublisherCompletedEvent += value; }
+            remove { deleteCruisecontrolPublisherCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getCruisecontrolsCompletedEventHandler getCruisecontrolsCompleted {
             // "Cruisecontrols" and "CruisecontrolArray" likewise have separate events, so attach
             // to the one matching the asynchronous call that was started.
-            add { hf += value; }
-            remove { hf -= value; }
+            add { getCruisecontrolsCompletedEvent += value; }
+            remove { getCruisecontrolsCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getCruisecontrolArrayCompletedEventHandler getCruisecontrolArrayCompleted {
-            add { hg += value; }
-            remove { hg -= value; }
+            add { getCruisecontrolArrayCompletedEvent += value; }
+            remove { getCruisecontrolArrayCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getCruisecontrolCompletedEventHandler getCruisecontrolCompleted {
-            add { hh += value; }
-            remove { hh -= value; }
+            add { getCruisecontrolCompletedEvent += value; }
+            remove { getCruisecontrolCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event deleteCruisecontrolCompletedEventHandler deleteCruisecontrolCompleted {
-            add { hi += value; }
-            remove { hi -= value; }
+            add { deleteCruisecontrolCompletedEvent += value; }
+            remove { deleteCruisecontrolCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event updateCruisecontrolCompletedEventHandler updateCruisecontrolCompleted {
-            add { hj += value; }
-            remove { hj -= value; }
+            add { updateCruisecontrolCompletedEvent += value; }
+            remove { updateCruisecontrolCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event addCruisecontrolCompletedEventHandler addCruisecontrolCompleted {
-            add { hk += value; }
-            remove { hk -= value; }
+            add { addCruisecontrolCompletedEvent += value; }
+            remove { addCruisecontrolCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getProjectScmArrayCompletedEventHandler getProjectScmArrayCompleted {
             // The project source-control events cover array, get, update and add; none is declared
             // here for delete.
-            add { hl += value; }
-            remove { hl -= value; }
+            add { getProjectScmArrayCompletedEvent += value; }
+            remove { getProjectScmArrayCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getProjectScmCompletedEventHandler getProjectScmCompleted {
-            add { hm += value; }
-            remove { hm -= value; }
+            add { getProjectScmCompletedEvent += value; }
+            remove { getProjectScmCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event updateProjectScmCompletedEventHandler updateProjectScmCompleted {
-            add { hn += value; }
-            remove { hn -= value; }
+            add { updateProjectScmCompletedEvent += value; }
+            remove { updateProjectScmCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event addProjectScmCompletedEventHandler addProjectScmCompleted {
-            add { ho += value; }
-            remove { ho -= value; }
+            add { addProjectScmCompletedEvent += value; }
+            remove { addProjectScmCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getForumsCompletedEventHandler getForumsCompleted {
             // The forum events follow the same one-member-per-event rule. When adding an event,
             // pick a member no other accessor in this class uses.
-            add { hp += value; }
-            remove { hp -= value; }
+            add { getForumsCompletedEvent += value; }
+            remove { getForumsCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getForumArrayCompletedEventHandler getForumArrayCompleted {
-            add { hq += value; }
-            remove { hq -= value; }
+            add { getForumArrayCompletedEvent += value; }
+            remove { getForumArrayCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event getForumCompletedEventHandler getForumCompleted {
-            add { hr += value; }
-            remove { hr -= value; }
+            add { getForumCompletedEvent += value; }
+            remove { getForumCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event updateForumCompletedEventHandler updateForumCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { updateForumCompletedEvent += value; }
+            remove { updateForumCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event addForumCompletedEventHandler addForumCompleted {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { addForumCompletedEvent += value; }
+            remove { addForumCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event deleteForumCompletedEventHandler deleteForumCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { deleteForumCompletedEvent += value; }
+            remove { deleteForumCompletedEvent -= value; }
         }
     }
 }
