@@ -16,45 +16,45 @@ namespace IxtaVan.renrofen5 {
             add {
                 // This is a snapshot of the field. All later steps work on the snapshot, so a
                 // concurrent subscribe or unsubscribe cannot change the list mid-step.
-                getTrackerExtraFieldDatasCompletedEventHandler a = getTrackerExtraFieldDatasCompletedEvent;
-                getTrackerExtraFieldDatasCompletedEventHandler b;
+                getTrackerExtraFieldDatasCompletedEventHandler handler = getTrackerExtraFieldDatasCompletedEvent;
+                getTrackerExtraFieldDatasCompletedEventHandler previous;
                 do {
-                    // b keeps the value this attempt expects to still find in the field.
-                    // CompareExchange writes only when the field still equals b.
-                    b = a;
+                    // previous keeps the value this attempt expects to still find in the field.
+                    // CompareExchange writes only when the field still equals previous.
+                    previous = handler;
                     // Delegate.Combine returns a new list with value appended to the end, so
-                    // handlers run in subscription order. If b is null (no subscribers yet), the
-                    // result is just value. If value is null, the result is b and the field is
+                    // handlers run in subscription order. If previous is null (no subscribers yet), the
+                    // result is just value. If value is null, the result is previous and the field is
                     // rewritten with the same list. Subscribing the same handler twice adds it
                     // twice, and it then runs twice per completion.
-                    getTrackerExtraFieldDatasCompletedEventHandler e = (getTrackerExtraFieldDatasCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    // CompareExchange stores e only if the field still holds b, and it always
+                    getTrackerExtraFieldDatasCompletedEventHandler updated = (getTrackerExtraFieldDatasCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    // CompareExchange stores updated only if the field still holds previous, and it always
                     // returns what the field held before the call. If another thread changed the
-                    // field after the snapshot, a holds that newer list, the loop repeats with it,
+                    // field after the snapshot, handler holds that newer list, the loop repeats with it,
                     // and neither thread's change is lost.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDatasCompletedEventHandler>(ref getTrackerExtraFieldDatasCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDatasCompletedEventHandler>(ref getTrackerExtraFieldDatasCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Unsubscribing uses the same retry loop as subscribing, so an add and a remove racing
             // on two threads both take effect.
             remove {
-                getTrackerExtraFieldDatasCompletedEventHandler a = getTrackerExtraFieldDatasCompletedEvent;
-                getTrackerExtraFieldDatasCompletedEventHandler b;
+                getTrackerExtraFieldDatasCompletedEventHandler handler = getTrackerExtraFieldDatasCompletedEvent;
+                getTrackerExtraFieldDatasCompletedEventHandler previous;
                 do {
-                    b = a;
-                    // Delegate.Remove drops the last occurrence of value's invocation list from b.
-                    // If value is not subscribed, b comes back unchanged and the store is a no-op.
+                    previous = handler;
+                    // Delegate.Remove drops the last occurrence of value's invocation list from previous.
+                    // If value is not subscribed, previous comes back unchanged and the store is a no-op.
                     // If value was the only handler, the result is null, and the field returns to
                     // its empty state.
-                    getTrackerExtraFieldDatasCompletedEventHandler e = (getTrackerExtraFieldDatasCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    getTrackerExtraFieldDatasCompletedEventHandler updated = (getTrackerExtraFieldDatasCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // The loop condition compares references through object casts. The delegate ==
                     // operator compares invocation lists by content, and two different lists with
                     // equal content would then end the loop even though the field was replaced.
                     // Only reference identity shows whether this thread's write won.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDatasCompletedEventHandler>(ref getTrackerExtraFieldDatasCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDatasCompletedEventHandler>(ref getTrackerExtraFieldDatasCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -64,28 +64,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerExtraFieldDataCompletedEventHandler getTrackerExtraFieldDataCompleted {
             add {
-                getTrackerExtraFieldDataCompletedEventHandler a = getTrackerExtraFieldDataCompletedEvent;
-                getTrackerExtraFieldDataCompletedEventHandler b;
+                getTrackerExtraFieldDataCompletedEventHandler handler = getTrackerExtraFieldDataCompletedEvent;
+                getTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerExtraFieldDataCompletedEventHandler e = (getTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    // A failed exchange leaves the field untouched, and the next pass rebuilds e
-                    // from the newer list in a. Nothing is written until an attempt succeeds.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDataCompletedEventHandler>(ref getTrackerExtraFieldDataCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerExtraFieldDataCompletedEventHandler updated = (getTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    // A failed exchange leaves the field untouched, and the next pass rebuilds updated
+                    // from the newer list in handler. Nothing is written until an attempt succeeds.
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDataCompletedEventHandler>(ref getTrackerExtraFieldDataCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                getTrackerExtraFieldDataCompletedEventHandler a = getTrackerExtraFieldDataCompletedEvent;
-                getTrackerExtraFieldDataCompletedEventHandler b;
+                getTrackerExtraFieldDataCompletedEventHandler handler = getTrackerExtraFieldDataCompletedEvent;
+                getTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
-                    b = a;
+                    previous = handler;
                     // Removing a handler that was added twice removes only one copy, so it still
                     // runs once per completion until it is removed again.
-                    getTrackerExtraFieldDataCompletedEventHandler e = (getTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDataCompletedEventHandler>(ref getTrackerExtraFieldDataCompletedEvent, e, b);
+                    getTrackerExtraFieldDataCompletedEventHandler updated = (getTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDataCompletedEventHandler>(ref getTrackerExtraFieldDataCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -95,28 +95,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event updateTrackerExtraFieldDataCompletedEventHandler updateTrackerExtraFieldDataCompleted {
             add {
-                updateTrackerExtraFieldDataCompletedEventHandler a = updateTrackerExtraFieldDataCompletedEvent;
-                updateTrackerExtraFieldDataCompletedEventHandler b;
+                updateTrackerExtraFieldDataCompletedEventHandler handler = updateTrackerExtraFieldDataCompletedEvent;
+                updateTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
-                    b = a;
-                    updateTrackerExtraFieldDataCompletedEventHandler e = (updateTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    // Combine with a null b (no subscribers yet) yields value itself. The first
+                    previous = handler;
+                    updateTrackerExtraFieldDataCompletedEventHandler updated = (updateTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    // Combine with a null previous (no subscribers yet) yields value itself. The first
                     // CompareExchange then turns the field from null into that single handler.
-                    a = System.Threading.Interlocked.CompareExchange<updateTrackerExtraFieldDataCompletedEventHandler>(ref updateTrackerExtraFieldDataCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<updateTrackerExtraFieldDataCompletedEventHandler>(ref updateTrackerExtraFieldDataCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                updateTrackerExtraFieldDataCompletedEventHandler a = updateTrackerExtraFieldDataCompletedEvent;
-                updateTrackerExtraFieldDataCompletedEventHandler b;
+                updateTrackerExtraFieldDataCompletedEventHandler handler = updateTrackerExtraFieldDataCompletedEvent;
+                updateTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
-                    b = a;
-                    updateTrackerExtraFieldDataCompletedEventHandler e = (updateTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    updateTrackerExtraFieldDataCompletedEventHandler updated = (updateTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // If the loop runs several times under contention, each pass recomputes Remove
                     // from the fresh list. A handler added by another thread in between is kept.
-                    a = System.Threading.Interlocked.CompareExchange<updateTrackerExtraFieldDataCompletedEventHandler>(ref updateTrackerExtraFieldDataCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<updateTrackerExtraFieldDataCompletedEventHandler>(ref updateTrackerExtraFieldDataCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -126,29 +126,29 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event addTrackerExtraFieldDataCompletedEventHandler addTrackerExtraFieldDataCompleted {
             add {
-                addTrackerExtraFieldDataCompletedEventHandler a = addTrackerExtraFieldDataCompletedEvent;
-                addTrackerExtraFieldDataCompletedEventHandler b;
+                addTrackerExtraFieldDataCompletedEventHandler handler = addTrackerExtraFieldDataCompletedEvent;
+                addTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerExtraFieldDataCompletedEventHandler e = (addTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    // The exchange is attempted at least once even when Combine returned b
+                    previous = handler;
+                    addTrackerExtraFieldDataCompletedEventHandler updated = (addTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    // The exchange is attempted at least once even when Combine returned previous
                     // unchanged. That case always succeeds unless another thread changed the
                     // field.
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerExtraFieldDataCompletedEventHandler>(ref addTrackerExtraFieldDataCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerExtraFieldDataCompletedEventHandler>(ref addTrackerExtraFieldDataCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                addTrackerExtraFieldDataCompletedEventHandler a = addTrackerExtraFieldDataCompletedEvent;
-                addTrackerExtraFieldDataCompletedEventHandler b;
+                addTrackerExtraFieldDataCompletedEventHandler handler = addTrackerExtraFieldDataCompletedEvent;
+                addTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerExtraFieldDataCompletedEventHandler e = (addTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    // Using e only after a successful exchange matters. A list built from a stale
-                    // b would drop handlers that other threads added or removed.
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerExtraFieldDataCompletedEventHandler>(ref addTrackerExtraFieldDataCompletedEvent, e, b);
+                    previous = handler;
+                    addTrackerExtraFieldDataCompletedEventHandler updated = (addTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    // Using updated only after a successful exchange matters. A list built from a stale
+                    // previous would drop handlers that other threads added or removed.
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerExtraFieldDataCompletedEventHandler>(ref addTrackerExtraFieldDataCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -159,29 +159,29 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemByExtraFieldDataCompletedEventHandler getTrackerItemByExtraFieldDataCompleted {
             add {
-                getTrackerItemByExtraFieldDataCompletedEventHandler a = getTrackerItemByExtraFieldDataCompletedEvent;
-                getTrackerItemByExtraFieldDataCompletedEventHandler b;
+                getTrackerItemByExtraFieldDataCompletedEventHandler handler = getTrackerItemByExtraFieldDataCompletedEvent;
+                getTrackerItemByExtraFieldDataCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemByExtraFieldDataCompletedEventHandler e = (getTrackerItemByExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemByExtraFieldDataCompletedEventHandler updated = (getTrackerItemByExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // Each retry allocates a new combined delegate. Under heavy contention,
                     // several short-lived lists may be built before one is published.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemByExtraFieldDataCompletedEventHandler>(ref getTrackerItemByExtraFieldDataCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemByExtraFieldDataCompletedEventHandler>(ref getTrackerItemByExtraFieldDataCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                getTrackerItemByExtraFieldDataCompletedEventHandler a = getTrackerItemByExtraFieldDataCompletedEvent;
-                getTrackerItemByExtraFieldDataCompletedEventHandler b;
+                getTrackerItemByExtraFieldDataCompletedEventHandler handler = getTrackerItemByExtraFieldDataCompletedEvent;
+                getTrackerItemByExtraFieldDataCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemByExtraFieldDataCompletedEventHandler e = (getTrackerItemByExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemByExtraFieldDataCompletedEventHandler updated = (getTrackerItemByExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // An unsubscribe that races with a subscribe of the same handler ends with
                     // that handler either present or absent. Which one depends on which exchange
                     // wins; no partial state is stored.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemByExtraFieldDataCompletedEventHandler>(ref getTrackerItemByExtraFieldDataCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemByExtraFieldDataCompletedEventHandler>(ref getTrackerItemByExtraFieldDataCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -191,28 +191,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemsNewerThanExtraFieldCompletedEventHandler getTrackerItemsNewerThanExtraFieldCompleted {
             add {
-                getTrackerItemsNewerThanExtraFieldCompletedEventHandler a = getTrackerItemsNewerThanExtraFieldCompletedEvent;
-                getTrackerItemsNewerThanExtraFieldCompletedEventHandler b;
+                getTrackerItemsNewerThanExtraFieldCompletedEventHandler handler = getTrackerItemsNewerThanExtraFieldCompletedEvent;
+                getTrackerItemsNewerThanExtraFieldCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemsNewerThanExtraFieldCompletedEventHandler e = (getTrackerItemsNewerThanExtraFieldCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemsNewerThanExtraFieldCompletedEventHandler updated = (getTrackerItemsNewerThanExtraFieldCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // The generic CompareExchange overload needs the field's exact delegate type.
                     // That is why Combine's result is cast back before the exchange.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemsNewerThanExtraFieldCompletedEventHandler>(ref getTrackerItemsNewerThanExtraFieldCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemsNewerThanExtraFieldCompletedEventHandler>(ref getTrackerItemsNewerThanExtraFieldCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                getTrackerItemsNewerThanExtraFieldCompletedEventHandler a = getTrackerItemsNewerThanExtraFieldCompletedEvent;
-                getTrackerItemsNewerThanExtraFieldCompletedEventHandler b;
+                getTrackerItemsNewerThanExtraFieldCompletedEventHandler handler = getTrackerItemsNewerThanExtraFieldCompletedEvent;
+                getTrackerItemsNewerThanExtraFieldCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemsNewerThanExtraFieldCompletedEventHandler e = (getTrackerItemsNewerThanExtraFieldCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    // When the loop exits, a equals b, which means e was stored. The last value
+                    previous = handler;
+                    getTrackerItemsNewerThanExtraFieldCompletedEventHandler updated = (getTrackerItemsNewerThanExtraFieldCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    // When the loop exits, handler equals previous, which means updated was stored. The last value
                     // returned by CompareExchange is the list that was replaced.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemsNewerThanExtraFieldCompletedEventHandler>(ref getTrackerItemsNewerThanExtraFieldCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemsNewerThanExtraFieldCompletedEventHandler>(ref getTrackerItemsNewerThanExtraFieldCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -222,28 +222,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemAssigneesCompletedEventHandler getTrackerItemAssigneesCompleted {
             add {
-                getTrackerItemAssigneesCompletedEventHandler a = getTrackerItemAssigneesCompletedEvent;
-                getTrackerItemAssigneesCompletedEventHandler b;
+                getTrackerItemAssigneesCompletedEventHandler handler = getTrackerItemAssigneesCompletedEvent;
+                getTrackerItemAssigneesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemAssigneesCompletedEventHandler e = (getTrackerItemAssigneesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemAssigneesCompletedEventHandler updated = (getTrackerItemAssigneesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // Contention affects only this event's field. Other events each have their own
                     // field and their own retry loop.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemAssigneesCompletedEventHandler>(ref getTrackerItemAssigneesCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemAssigneesCompletedEventHandler>(ref getTrackerItemAssigneesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                getTrackerItemAssigneesCompletedEventHandler a = getTrackerItemAssigneesCompletedEvent;
-                getTrackerItemAssigneesCompletedEventHandler b;
+                getTrackerItemAssigneesCompletedEventHandler handler = getTrackerItemAssigneesCompletedEvent;
+                getTrackerItemAssigneesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemAssigneesCompletedEventHandler e = (getTrackerItemAssigneesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemAssigneesCompletedEventHandler updated = (getTrackerItemAssigneesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // After the last handler is removed the field is null again. Any code that
                     // raises the event must check for null on a copied snapshot.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemAssigneesCompletedEventHandler>(ref getTrackerItemAssigneesCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemAssigneesCompletedEventHandler>(ref getTrackerItemAssigneesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -252,28 +252,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event deleteTrackerItemAssigneeCompletedEventHandler deleteTrackerItemAssigneeCompleted {
             add {
-                deleteTrackerItemAssigneeCompletedEventHandler a = deleteTrackerItemAssigneeCompletedEvent;
-                deleteTrackerItemAssigneeCompletedEventHandler b;
+                deleteTrackerItemAssigneeCompletedEventHandler handler = deleteTrackerItemAssigneeCompletedEvent;
+                deleteTrackerItemAssigneeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    deleteTrackerItemAssigneeCompletedEventHandler e = (deleteTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    deleteTrackerItemAssigneeCompletedEventHandler updated = (deleteTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // The loop ends on the first pass unless another thread wrote the field
                     // between the read and the exchange.
-                    a = System.Threading.Interlocked.CompareExchange<deleteTrackerItemAssigneeCompletedEventHandler>(ref deleteTrackerItemAssigneeCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemAssigneeCompletedEventHandler>(ref deleteTrackerItemAssigneeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                deleteTrackerItemAssigneeCompletedEventHandler a = deleteTrackerItemAssigneeCompletedEvent;
-                deleteTrackerItemAssigneeCompletedEventHandler b;
+                deleteTrackerItemAssigneeCompletedEventHandler handler = deleteTrackerItemAssigneeCompletedEvent;
+                deleteTrackerItemAssigneeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    deleteTrackerItemAssigneeCompletedEventHandler e = (deleteTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    // Removing a handler that was never added performs a successful exchange of b
+                    previous = handler;
+                    deleteTrackerItemAssigneeCompletedEventHandler updated = (deleteTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    // Removing a handler that was never added performs a successful exchange of previous
                     // with itself, so the list is left as it was.
-                    a = System.Threading.Interlocked.CompareExchange<deleteTrackerItemAssigneeCompletedEventHandler>(ref deleteTrackerItemAssigneeCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemAssigneeCompletedEventHandler>(ref deleteTrackerItemAssigneeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -282,28 +282,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event updateTrackerItemAssigneeCompletedEventHandler updateTrackerItemAssigneeCompleted {
             add {
-                updateTrackerItemAssigneeCompletedEventHandler a = updateTrackerItemAssigneeCompletedEvent;
-                updateTrackerItemAssigneeCompletedEventHandler b;
+                updateTrackerItemAssigneeCompletedEventHandler handler = updateTrackerItemAssigneeCompletedEvent;
+                updateTrackerItemAssigneeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    updateTrackerItemAssigneeCompletedEventHandler e = (updateTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    updateTrackerItemAssigneeCompletedEventHandler updated = (updateTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // Duplicates are not filtered. Callers that may subscribe repeatedly must
                     // unsubscribe first, or the handler runs once per subscription.
-                    a = System.Threading.Interlocked.CompareExchange<updateTrackerItemAssigneeCompletedEventHandler>(ref updateTrackerItemAssigneeCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<updateTrackerItemAssigneeCompletedEventHandler>(ref updateTrackerItemAssigneeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                updateTrackerItemAssigneeCompletedEventHandler a = updateTrackerItemAssigneeCompletedEvent;
-                updateTrackerItemAssigneeCompletedEventHandler b;
+                updateTrackerItemAssigneeCompletedEventHandler handler = updateTrackerItemAssigneeCompletedEvent;
+                updateTrackerItemAssigneeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    updateTrackerItemAssigneeCompletedEventHandler e = (updateTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    updateTrackerItemAssigneeCompletedEventHandler updated = (updateTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // Remove matches on target and method. A new delegate built from the same
                     // instance method of the same object removes the earlier subscription.
-                    a = System.Threading.Interlocked.CompareExchange<updateTrackerItemAssigneeCompletedEventHandler>(ref updateTrackerItemAssigneeCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<updateTrackerItemAssigneeCompletedEventHandler>(ref updateTrackerItemAssigneeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -312,28 +312,28 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event addTrackerItemAssigneeCompletedEventHandler addTrackerItemAssigneeCompleted {
             add {
-                addTrackerItemAssigneeCompletedEventHandler a = addTrackerItemAssigneeCompletedEvent;
-                addTrackerItemAssigneeCompletedEventHandler b;
+                addTrackerItemAssigneeCompletedEventHandler handler = addTrackerItemAssigneeCompletedEvent;
+                addTrackerItemAssigneeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerItemAssigneeCompletedEventHandler e = (addTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    addTrackerItemAssigneeCompletedEventHandler updated = (addTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // The published list is a new object, so a raise already in progress on the
                     // old list does not see this handler until the next completion.
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerItemAssigneeCompletedEventHandler>(ref addTrackerItemAssigneeCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerItemAssigneeCompletedEventHandler>(ref addTrackerItemAssigneeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                addTrackerItemAssigneeCompletedEventHandler a = addTrackerItemAssigneeCompletedEvent;
-                addTrackerItemAssigneeCompletedEventHandler b;
+                addTrackerItemAssigneeCompletedEventHandler handler = addTrackerItemAssigneeCompletedEvent;
+                addTrackerItemAssigneeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerItemAssigneeCompletedEventHandler e = (addTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    addTrackerItemAssigneeCompletedEventHandler updated = (addTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // Likewise, a handler removed here may still run once if a raise had already
                     // copied the old list.
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerItemAssigneeCompletedEventHandler>(ref addTrackerItemAssigneeCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerItemAssigneeCompletedEventHandler>(ref addTrackerItemAssigneeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -342,27 +342,27 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemMessagesCompletedEventHandler getTrackerItemMessagesCompleted {
             add {
-                getTrackerItemMessagesCompletedEventHandler a = getTrackerItemMessagesCompletedEvent;
-                getTrackerItemMessagesCompletedEventHandler b;
+                getTrackerItemMessagesCompletedEventHandler handler = getTrackerItemMessagesCompletedEvent;
+                getTrackerItemMessagesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemMessagesCompletedEventHandler e = (getTrackerItemMessagesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemMessagesCompletedEventHandler updated = (getTrackerItemMessagesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // The retry loop is safe only because Combine has no side effects. Running it
                     // more than once just discards the extra lists.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemMessagesCompletedEventHandler>(ref getTrackerItemMessagesCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessagesCompletedEventHandler>(ref getTrackerItemMessagesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                getTrackerItemMessagesCompletedEventHandler a = getTrackerItemMessagesCompletedEvent;
-                getTrackerItemMessagesCompletedEventHandler b;
+                getTrackerItemMessagesCompletedEventHandler handler = getTrackerItemMessagesCompletedEvent;
+                getTrackerItemMessagesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemMessagesCompletedEventHandler e = (getTrackerItemMessagesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemMessagesCompletedEventHandler updated = (getTrackerItemMessagesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // A null result means no subscribers remain.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemMessagesCompletedEventHandler>(ref getTrackerItemMessagesCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessagesCompletedEventHandler>(ref getTrackerItemMessagesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -371,27 +371,27 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemMessageArrayCompletedEventHandler getTrackerItemMessageArrayCompleted {
             add {
-                getTrackerItemMessageArrayCompletedEventHandler a = getTrackerItemMessageArrayCompletedEvent;
-                getTrackerItemMessageArrayCompletedEventHandler b;
+                getTrackerItemMessageArrayCompletedEventHandler handler = getTrackerItemMessageArrayCompletedEvent;
+                getTrackerItemMessageArrayCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemMessageArrayCompletedEventHandler e = (getTrackerItemMessageArrayCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemMessageArrayCompletedEventHandler updated = (getTrackerItemMessageArrayCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // The generic CompareExchange works because delegate types are reference
                     // types. The comparison is by reference, not by content.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageArrayCompletedEventHandler>(ref getTrackerItemMessageArrayCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageArrayCompletedEventHandler>(ref getTrackerItemMessageArrayCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                getTrackerItemMessageArrayCompletedEventHandler a = getTrackerItemMessageArrayCompletedEvent;
-                getTrackerItemMessageArrayCompletedEventHandler b;
+                getTrackerItemMessageArrayCompletedEventHandler handler = getTrackerItemMessageArrayCompletedEvent;
+                getTrackerItemMessageArrayCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemMessageArrayCompletedEventHandler e = (getTrackerItemMessageArrayCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemMessageArrayCompletedEventHandler updated = (getTrackerItemMessageArrayCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
                     // Same reference-identity retry as the remove accessors above.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageArrayCompletedEventHandler>(ref getTrackerItemMessageArrayCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageArrayCompletedEventHandler>(ref getTrackerItemMessageArrayCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -400,25 +400,25 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemMessageCompletedEventHandler getTrackerItemMessageCompleted {
             add {
-                getTrackerItemMessageCompletedEventHandler a = getTrackerItemMessageCompletedEvent;
-                getTrackerItemMessageCompletedEventHandler b;
+                getTrackerItemMessageCompletedEventHandler handler = getTrackerItemMessageCompletedEvent;
+                getTrackerItemMessageCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemMessageCompletedEventHandler e = (getTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageCompletedEventHandler>(ref getTrackerItemMessageCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemMessageCompletedEventHandler updated = (getTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageCompletedEventHandler>(ref getTrackerItemMessageCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Remove drops only the last matching occurrence, searching from the end of the list.
             remove {
-                getTrackerItemMessageCompletedEventHandler a = getTrackerItemMessageCompletedEvent;
-                getTrackerItemMessageCompletedEventHandler b;
+                getTrackerItemMessageCompletedEventHandler handler = getTrackerItemMessageCompletedEvent;
+                getTrackerItemMessageCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemMessageCompletedEventHandler e = (getTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageCompletedEventHandler>(ref getTrackerItemMessageCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemMessageCompletedEventHandler updated = (getTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageCompletedEventHandler>(ref getTrackerItemMessageCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -427,26 +427,26 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event deleteTrackerItemMessageCompletedEventHandler deleteTrackerItemMessageCompleted {
             add {
-                deleteTrackerItemMessageCompletedEventHandler a = deleteTrackerItemMessageCompletedEvent;
-                deleteTrackerItemMessageCompletedEventHandler b;
+                deleteTrackerItemMessageCompletedEventHandler handler = deleteTrackerItemMessageCompletedEvent;
+                deleteTrackerItemMessageCompletedEventHandler previous;
                 do {
-                    b = a;
-                    deleteTrackerItemMessageCompletedEventHandler e = (deleteTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    deleteTrackerItemMessageCompletedEventHandler updated = (deleteTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // The first subscriber replaces null. Later subscribers extend the list in
                     // order.
-                    a = System.Threading.Interlocked.CompareExchange<deleteTrackerItemMessageCompletedEventHandler>(ref deleteTrackerItemMessageCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemMessageCompletedEventHandler>(ref deleteTrackerItemMessageCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             remove {
-                deleteTrackerItemMessageCompletedEventHandler a = deleteTrackerItemMessageCompletedEvent;
-                deleteTrackerItemMessageCompletedEventHandler b;
+                deleteTrackerItemMessageCompletedEventHandler handler = deleteTrackerItemMessageCompletedEvent;
+                deleteTrackerItemMessageCompletedEventHandler previous;
                 do {
-                    b = a;
-                    deleteTrackerItemMessageCompletedEventHandler e = (deleteTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<deleteTrackerItemMessageCompletedEventHandler>(ref deleteTrackerItemMessageCompletedEvent, e, b);
+                    previous = handler;
+                    deleteTrackerItemMessageCompletedEventHandler updated = (deleteTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemMessageCompletedEventHandler>(ref deleteTrackerItemMessageCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -455,26 +455,26 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event addTrackerItemMessageCompletedEventHandler addTrackerItemMessageCompleted {
             add {
-                addTrackerItemMessageCompletedEventHandler a = addTrackerItemMessageCompletedEvent;
-                addTrackerItemMessageCompletedEventHandler b;
+                addTrackerItemMessageCompletedEventHandler handler = addTrackerItemMessageCompletedEvent;
+                addTrackerItemMessageCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerItemMessageCompletedEventHandler e = (addTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerItemMessageCompletedEventHandler>(ref addTrackerItemMessageCompletedEvent, e, b);
+                    previous = handler;
+                    addTrackerItemMessageCompletedEventHandler updated = (addTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerItemMessageCompletedEventHandler>(ref addTrackerItemMessageCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // An unsubscribe that finds nothing to remove still succeeds quietly. No exception
             // signals a missing handler.
             remove {
-                addTrackerItemMessageCompletedEventHandler a = addTrackerItemMessageCompletedEvent;
-                addTrackerItemMessageCompletedEventHandler b;
+                addTrackerItemMessageCompletedEventHandler handler = addTrackerItemMessageCompletedEvent;
+                addTrackerItemMessageCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerItemMessageCompletedEventHandler e = (addTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerItemMessageCompletedEventHandler>(ref addTrackerItemMessageCompletedEvent, e, b);
+                    previous = handler;
+                    addTrackerItemMessageCompletedEventHandler updated = (addTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerItemMessageCompletedEventHandler>(ref addTrackerItemMessageCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -483,27 +483,27 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemScmCommitsCompletedEventHandler getTrackerItemScmCommitsCompleted {
             add {
-                getTrackerItemScmCommitsCompletedEventHandler a = getTrackerItemScmCommitsCompletedEvent;
-                getTrackerItemScmCommitsCompletedEventHandler b;
+                getTrackerItemScmCommitsCompletedEventHandler handler = getTrackerItemScmCommitsCompletedEvent;
+                getTrackerItemScmCommitsCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemScmCommitsCompletedEventHandler e = (getTrackerItemScmCommitsCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemScmCommitsCompletedEventHandler updated = (getTrackerItemScmCommitsCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // Under contention, a thread may retry any number of times, but each failed
                     // pass means another thread made progress.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemScmCommitsCompletedEventHandler>(ref getTrackerItemScmCommitsCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemScmCommitsCompletedEventHandler>(ref getTrackerItemScmCommitsCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                getTrackerItemScmCommitsCompletedEventHandler a = getTrackerItemScmCommitsCompletedEvent;
-                getTrackerItemScmCommitsCompletedEventHandler b;
+                getTrackerItemScmCommitsCompletedEventHandler handler = getTrackerItemScmCommitsCompletedEvent;
+                getTrackerItemScmCommitsCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemScmCommitsCompletedEventHandler e = (getTrackerItemScmCommitsCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemScmCommitsCompletedEventHandler>(ref getTrackerItemScmCommitsCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemScmCommitsCompletedEventHandler updated = (getTrackerItemScmCommitsCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemScmCommitsCompletedEventHandler>(ref getTrackerItemScmCommitsCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -512,27 +512,27 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemTimesCompletedEventHandler getTrackerItemTimesCompleted {
             add {
-                getTrackerItemTimesCompletedEventHandler a = getTrackerItemTimesCompletedEvent;
-                getTrackerItemTimesCompletedEventHandler b;
+                getTrackerItemTimesCompletedEventHandler handler = getTrackerItemTimesCompletedEvent;
+                getTrackerItemTimesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemTimesCompletedEventHandler e = (getTrackerItemTimesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerItemTimesCompletedEventHandler updated = (getTrackerItemTimesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // The exchange writes the whole list at once, so no thread ever sees a
                     // half-built list.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemTimesCompletedEventHandler>(ref getTrackerItemTimesCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimesCompletedEventHandler>(ref getTrackerItemTimesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                getTrackerItemTimesCompletedEventHandler a = getTrackerItemTimesCompletedEvent;
-                getTrackerItemTimesCompletedEventHandler b;
+                getTrackerItemTimesCompletedEventHandler handler = getTrackerItemTimesCompletedEvent;
+                getTrackerItemTimesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemTimesCompletedEventHandler e = (getTrackerItemTimesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemTimesCompletedEventHandler>(ref getTrackerItemTimesCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemTimesCompletedEventHandler updated = (getTrackerItemTimesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimesCompletedEventHandler>(ref getTrackerItemTimesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -541,25 +541,25 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemTimeArrayCompletedEventHandler getTrackerItemTimeArrayCompleted {
             add {
-                getTrackerItemTimeArrayCompletedEventHandler a = getTrackerItemTimeArrayCompletedEvent;
-                getTrackerItemTimeArrayCompletedEventHandler b;
+                getTrackerItemTimeArrayCompletedEventHandler handler = getTrackerItemTimeArrayCompletedEvent;
+                getTrackerItemTimeArrayCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemTimeArrayCompletedEventHandler e = (getTrackerItemTimeArrayCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeArrayCompletedEventHandler>(ref getTrackerItemTimeArrayCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemTimeArrayCompletedEventHandler updated = (getTrackerItemTimeArrayCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeArrayCompletedEventHandler>(ref getTrackerItemTimeArrayCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                getTrackerItemTimeArrayCompletedEventHandler a = getTrackerItemTimeArrayCompletedEvent;
-                getTrackerItemTimeArrayCompletedEventHandler b;
+                getTrackerItemTimeArrayCompletedEventHandler handler = getTrackerItemTimeArrayCompletedEvent;
+                getTrackerItemTimeArrayCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemTimeArrayCompletedEventHandler e = (getTrackerItemTimeArrayCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeArrayCompletedEventHandler>(ref getTrackerItemTimeArrayCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemTimeArrayCompletedEventHandler updated = (getTrackerItemTimeArrayCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeArrayCompletedEventHandler>(ref getTrackerItemTimeArrayCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -568,25 +568,25 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemTimeCompletedEventHandler getTrackerItemTimeCompleted {
             add {
-                getTrackerItemTimeCompletedEventHandler a = getTrackerItemTimeCompletedEvent;
-                getTrackerItemTimeCompletedEventHandler b;
+                getTrackerItemTimeCompletedEventHandler handler = getTrackerItemTimeCompletedEvent;
+                getTrackerItemTimeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemTimeCompletedEventHandler e = (getTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeCompletedEventHandler>(ref getTrackerItemTimeCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemTimeCompletedEventHandler updated = (getTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeCompletedEventHandler>(ref getTrackerItemTimeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                getTrackerItemTimeCompletedEventHandler a = getTrackerItemTimeCompletedEvent;
-                getTrackerItemTimeCompletedEventHandler b;
+                getTrackerItemTimeCompletedEventHandler handler = getTrackerItemTimeCompletedEvent;
+                getTrackerItemTimeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemTimeCompletedEventHandler e = (getTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeCompletedEventHandler>(ref getTrackerItemTimeCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemTimeCompletedEventHandler updated = (getTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeCompletedEventHandler>(ref getTrackerItemTimeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -595,25 +595,25 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event deleteTrackerItemTimeCompletedEventHandler deleteTrackerItemTimeCompleted {
             add {
-                deleteTrackerItemTimeCompletedEventHandler a = deleteTrackerItemTimeCompletedEvent;
-                deleteTrackerItemTimeCompletedEventHandler b;
+                deleteTrackerItemTimeCompletedEventHandler handler = deleteTrackerItemTimeCompletedEvent;
+                deleteTrackerItemTimeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    deleteTrackerItemTimeCompletedEventHandler e = (deleteTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<deleteTrackerItemTimeCompletedEventHandler>(ref deleteTrackerItemTimeCompletedEvent, e, b);
+                    previous = handler;
+                    deleteTrackerItemTimeCompletedEventHandler updated = (deleteTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemTimeCompletedEventHandler>(ref deleteTrackerItemTimeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                deleteTrackerItemTimeCompletedEventHandler a = deleteTrackerItemTimeCompletedEvent;
-                deleteTrackerItemTimeCompletedEventHandler b;
+                deleteTrackerItemTimeCompletedEventHandler handler = deleteTrackerItemTimeCompletedEvent;
+                deleteTrackerItemTimeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    deleteTrackerItemTimeCompletedEventHandler e = (deleteTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<deleteTrackerItemTimeCompletedEventHandler>(ref deleteTrackerItemTimeCompletedEvent, e, b);
+                    previous = handler;
+                    deleteTrackerItemTimeCompletedEventHandler updated = (deleteTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemTimeCompletedEventHandler>(ref deleteTrackerItemTimeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -622,25 +622,25 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event updateTrackerItemTimeCompletedEventHandler updateTrackerItemTimeCompleted {
             add {
-                updateTrackerItemTimeCompletedEventHandler a = updateTrackerItemTimeCompletedEvent;
-                updateTrackerItemTimeCompletedEventHandler b;
+                updateTrackerItemTimeCompletedEventHandler handler = updateTrackerItemTimeCompletedEvent;
+                updateTrackerItemTimeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    updateTrackerItemTimeCompletedEventHandler e = (updateTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<updateTrackerItemTimeCompletedEventHandler>(ref updateTrackerItemTimeCompletedEvent, e, b);
+                    previous = handler;
+                    updateTrackerItemTimeCompletedEventHandler updated = (updateTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<updateTrackerItemTimeCompletedEventHandler>(ref updateTrackerItemTimeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                updateTrackerItemTimeCompletedEventHandler a = updateTrackerItemTimeCompletedEvent;
-                updateTrackerItemTimeCompletedEventHandler b;
+                updateTrackerItemTimeCompletedEventHandler handler = updateTrackerItemTimeCompletedEvent;
+                updateTrackerItemTimeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    updateTrackerItemTimeCompletedEventHandler e = (updateTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<updateTrackerItemTimeCompletedEventHandler>(ref updateTrackerItemTimeCompletedEvent, e, b);
+                    previous = handler;
+                    updateTrackerItemTimeCompletedEventHandler updated = (updateTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<updateTrackerItemTimeCompletedEventHandler>(ref updateTrackerItemTimeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -649,25 +649,25 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event addTrackerItemTimeCompletedEventHandler addTrackerItemTimeCompleted {
             add {
-                addTrackerItemTimeCompletedEventHandler a = addTrackerItemTimeCompletedEvent;
-                addTrackerItemTimeCompletedEventHandler b;
+                addTrackerItemTimeCompletedEventHandler handler = addTrackerItemTimeCompletedEvent;
+                addTrackerItemTimeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerItemTimeCompletedEventHandler e = (addTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerItemTimeCompletedEventHandler>(ref addTrackerItemTimeCompletedEvent, e, b);
+                    previous = handler;
+                    addTrackerItemTimeCompletedEventHandler updated = (addTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerItemTimeCompletedEventHandler>(ref addTrackerItemTimeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                addTrackerItemTimeCompletedEventHandler a = addTrackerItemTimeCompletedEvent;
-                addTrackerItemTimeCompletedEventHandler b;
+                addTrackerItemTimeCompletedEventHandler handler = addTrackerItemTimeCompletedEvent;
+                addTrackerItemTimeCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerItemTimeCompletedEventHandler e = (addTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerItemTimeCompletedEventHandler>(ref addTrackerItemTimeCompletedEvent, e, b);
+                    previous = handler;
+                    addTrackerItemTimeCompletedEventHandler updated = (addTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerItemTimeCompletedEventHandler>(ref addTrackerItemTimeCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -676,27 +676,27 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerMyQueuesCompletedEventHandler getTrackerMyQueuesCompleted {
             add {
-                getTrackerMyQueuesCompletedEventHandler a = getTrackerMyQueuesCompletedEvent;
-                getTrackerMyQueuesCompletedEventHandler b;
+                getTrackerMyQueuesCompletedEventHandler handler = getTrackerMyQueuesCompletedEvent;
+                getTrackerMyQueuesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerMyQueuesCompletedEventHandler e = (getTrackerMyQueuesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    previous = handler;
+                    getTrackerMyQueuesCompletedEventHandler updated = (getTrackerMyQueuesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
                     // Same combine-and-exchange step as the other events. The order of handlers is
                     // the order in which exchanges succeed.
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerMyQueuesCompletedEventHandler>(ref getTrackerMyQueuesCompletedEvent, e, b);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerMyQueuesCompletedEventHandler>(ref getTrackerMyQueuesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                getTrackerMyQueuesCompletedEventHandler a = getTrackerMyQueuesCompletedEvent;
-                getTrackerMyQueuesCompletedEventHandler b;
+                getTrackerMyQueuesCompletedEventHandler handler = getTrackerMyQueuesCompletedEvent;
+                getTrackerMyQueuesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerMyQueuesCompletedEventHandler e = (getTrackerMyQueuesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerMyQueuesCompletedEventHandler>(ref getTrackerMyQueuesCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerMyQueuesCompletedEventHandler updated = (getTrackerMyQueuesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerMyQueuesCompletedEventHandler>(ref getTrackerMyQueuesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -705,25 +705,25 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event addTrackerMyQueueCompletedEventHandler addTrackerMyQueueCompleted {
             add {
-                addTrackerMyQueueCompletedEventHandler a = addTrackerMyQueueCompletedEvent;
-                addTrackerMyQueueCompletedEventHandler b;
+                addTrackerMyQueueCompletedEventHandler handler = addTrackerMyQueueCompletedEvent;
+                addTrackerMyQueueCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerMyQueueCompletedEventHandler e = (addTrackerMyQueueCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerMyQueueCompletedEventHandler>(ref addTrackerMyQueueCompletedEvent, e, b);
+                    previous = handler;
+                    addTrackerMyQueueCompletedEventHandler updated = (addTrackerMyQueueCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerMyQueueCompletedEventHandler>(ref addTrackerMyQueueCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events.
             remove {
-                addTrackerMyQueueCompletedEventHandler a = addTrackerMyQueueCompletedEvent;
-                addTrackerMyQueueCompletedEventHandler b;
+                addTrackerMyQueueCompletedEventHandler handler = addTrackerMyQueueCompletedEvent;
+                addTrackerMyQueueCompletedEventHandler previous;
                 do {
-                    b = a;
-                    addTrackerMyQueueCompletedEventHandler e = (addTrackerMyQueueCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<addTrackerMyQueueCompletedEventHandler>(ref addTrackerMyQueueCompletedEvent, e, b);
+                    previous = handler;
+                    addTrackerMyQueueCompletedEventHandler updated = (addTrackerMyQueueCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<addTrackerMyQueueCompletedEventHandler>(ref addTrackerMyQueueCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
         
@@ -732,26 +732,26 @@ namespace IxtaVan.renrofen5 {
         /// </summary>
         public event getTrackerItemDuplicatesCompletedEventHandler getTrackerItemDuplicatesCompleted {
             add {
-                getTrackerItemDuplicatesCompletedEventHandler a = getTrackerItemDuplicatesCompletedEvent;
-                getTrackerItemDuplicatesCompletedEventHandler b;
+                getTrackerItemDuplicatesCompletedEventHandler handler = getTrackerItemDuplicatesCompletedEvent;
+                getTrackerItemDuplicatesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemDuplicatesCompletedEventHandler e = (getTrackerItemDuplicatesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemDuplicatesCompletedEventHandler>(ref getTrackerItemDuplicatesCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemDuplicatesCompletedEventHandler updated = (getTrackerItemDuplicatesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemDuplicatesCompletedEventHandler>(ref getTrackerItemDuplicatesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
             // Same retrying remove as the other completion events. When the last handler goes, the
             // field becomes null.
             remove {
-                getTrackerItemDuplicatesCompletedEventHandler a = getTrackerItemDuplicatesCompletedEvent;
-                getTrackerItemDuplicatesCompletedEventHandler b;
+                getTrackerItemDuplicatesCompletedEventHandler handler = getTrackerItemDuplicatesCompletedEvent;
+                getTrackerItemDuplicatesCompletedEventHandler previous;
                 do {
-                    b = a;
-                    getTrackerItemDuplicatesCompletedEventHandler e = (getTrackerItemDuplicatesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
-                    a = System.Threading.Interlocked.CompareExchange<getTrackerItemDuplicatesCompletedEventHandler>(ref getTrackerItemDuplicatesCompletedEvent, e, b);
+                    previous = handler;
+                    getTrackerItemDuplicatesCompletedEventHandler updated = (getTrackerItemDuplicatesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    handler = System.Threading.Interlocked.CompareExchange<getTrackerItemDuplicatesCompletedEventHandler>(ref getTrackerItemDuplicatesCompletedEvent, updated, previous);
                 }
-                while ((object)a != (object)b);
+                while ((object)handler != (object)previous);
             }
         }
     }
