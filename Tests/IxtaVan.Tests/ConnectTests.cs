@@ -7,7 +7,7 @@ namespace IxtaVan.Tests
 {
 	public class ConnectTests
 	{
-		// Job 1: the Visual Studio stand-in loads the add-in, runs its command from the Tools menu and shuts down.
+		// The Visual Studio stand-in loads the add-in, runs its command from the Tools menu and shuts down.
 		[Fact]
 		public void HostLoadsAddInOnLoginViewRunsItsCommandAndUnloadsIt()
 		{

@@ -10,7 +10,7 @@ using static IxtaVan.Tests.UiDriver;
 
 namespace IxtaVan.Tests
 {
-    // Jobs 14, 15 and 12 (tags on a document) through the tree, DocFolderControl and DocFileViewControl in the Visual Studio stand-in.
+    // Document folders, documents and their tags through the tree, DocFolderControl and DocFileViewControl in the Visual Studio stand-in.
     [Collection("server")]
     public class DocumentUiTests
     {

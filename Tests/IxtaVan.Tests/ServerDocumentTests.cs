@@ -5,7 +5,7 @@ using Xunit;
 
 namespace IxtaVan.Tests
 {
-    // Jobs 8 (duplicates, associations), 11, 12, 14 and 15 through RenroFenService against the stand-in.
+    // Duplicates, associations, time tracking, tags, document folders and documents through RenroFenService against the stand-in.
     [Collection("server")]
     public class ServerDocumentTests
     {

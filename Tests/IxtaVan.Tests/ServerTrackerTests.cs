@@ -46,7 +46,7 @@ namespace IxtaVan.Tests
     [CollectionDefinition("server")]
     public class ServerCollection : ICollectionFixture<ServerFixture> { }
 
-    // Jobs 2-10 and 13 through RenroFenService against the stand-in (seed.xml: project 10, tracker 101 "Bugs").
+    // Login, logout, projects, trackers, items, attachments and saved queries through RenroFenService against the stand-in (seed.xml: project 10, tracker 101 "Bugs").
     [Collection("server")]
     public class ServerTrackerTests
     {

@@ -7,7 +7,7 @@ using static IxtaVan.Tests.UiDriver;
 
 namespace IxtaVan.Tests
 {
-    // Jobs 5, 7 and 8 through the tree, TrackerControl and BugViewControl in the Visual Studio stand-in.
+    // Tracker lists, new and edited items through the tree, TrackerControl and BugViewControl in the Visual Studio stand-in.
     [Collection("server")]
     public class TrackerUiTests : IDisposable
     {
