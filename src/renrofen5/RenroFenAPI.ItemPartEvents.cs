@@ -27,7 +27,7 @@ namespace IxtaVan.renrofen5 {
                     // result is just value. If value is null, the result is previous and the field is
                     // rewritten with the same list. Subscribing the same handler twice adds it
                     // twice, and it then runs twice per completion.
-                    getTrackerExtraFieldDatasCompletedEventHandler updated = (getTrackerExtraFieldDatasCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerExtraFieldDatasCompletedEventHandler updated = (getTrackerExtraFieldDatasCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // CompareExchange stores updated only if the field still holds previous, and it always
                     // returns what the field held before the call. If another thread changed the
                     // field after the snapshot, handler holds that newer list, the loop repeats with it,
@@ -47,7 +47,7 @@ namespace IxtaVan.renrofen5 {
                     // If value is not subscribed, previous comes back unchanged and the store is a no-op.
                     // If value was the only handler, the result is null, and the field returns to
                     // its empty state.
-                    getTrackerExtraFieldDatasCompletedEventHandler updated = (getTrackerExtraFieldDatasCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerExtraFieldDatasCompletedEventHandler updated = (getTrackerExtraFieldDatasCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // The loop condition compares references through object casts. The delegate ==
                     // operator compares invocation lists by content, and two different lists with
                     // equal content would then end the loop even though the field was replaced.
@@ -68,7 +68,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerExtraFieldDataCompletedEventHandler updated = (getTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerExtraFieldDataCompletedEventHandler updated = (getTrackerExtraFieldDataCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A failed exchange leaves the field untouched, and the next pass rebuilds updated
                     // from the newer list in handler. Nothing is written until an attempt succeeds.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDataCompletedEventHandler>(ref getTrackerExtraFieldDataCompletedEvent, updated, previous);
@@ -82,7 +82,7 @@ namespace IxtaVan.renrofen5 {
                     previous = handler;
                     // Removing a handler that was added twice removes only one copy, so it still
                     // runs once per completion until it is removed again.
-                    getTrackerExtraFieldDataCompletedEventHandler updated = (getTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerExtraFieldDataCompletedEventHandler updated = (getTrackerExtraFieldDataCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerExtraFieldDataCompletedEventHandler>(ref getTrackerExtraFieldDataCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -99,7 +99,7 @@ namespace IxtaVan.renrofen5 {
                 updateTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    updateTrackerExtraFieldDataCompletedEventHandler updated = (updateTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    updateTrackerExtraFieldDataCompletedEventHandler updated = (updateTrackerExtraFieldDataCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Combine with a null previous (no subscribers yet) yields value itself. The first
                     // CompareExchange then turns the field from null into that single handler.
                     handler = System.Threading.Interlocked.CompareExchange<updateTrackerExtraFieldDataCompletedEventHandler>(ref updateTrackerExtraFieldDataCompletedEvent, updated, previous);
@@ -111,7 +111,7 @@ namespace IxtaVan.renrofen5 {
                 updateTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    updateTrackerExtraFieldDataCompletedEventHandler updated = (updateTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    updateTrackerExtraFieldDataCompletedEventHandler updated = (updateTrackerExtraFieldDataCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // If the loop runs several times under contention, each pass recomputes Remove
                     // from the fresh list. A handler added by another thread in between is kept.
                     handler = System.Threading.Interlocked.CompareExchange<updateTrackerExtraFieldDataCompletedEventHandler>(ref updateTrackerExtraFieldDataCompletedEvent, updated, previous);
@@ -130,7 +130,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerExtraFieldDataCompletedEventHandler updated = (addTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerExtraFieldDataCompletedEventHandler updated = (addTrackerExtraFieldDataCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange is attempted at least once even when Combine returned previous
                     // unchanged. That case always succeeds unless another thread changed the
                     // field.
@@ -143,7 +143,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerExtraFieldDataCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerExtraFieldDataCompletedEventHandler updated = (addTrackerExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerExtraFieldDataCompletedEventHandler updated = (addTrackerExtraFieldDataCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Using updated only after a successful exchange matters. A list built from a stale
                     // previous would drop handlers that other threads added or removed.
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerExtraFieldDataCompletedEventHandler>(ref addTrackerExtraFieldDataCompletedEvent, updated, previous);
@@ -163,7 +163,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemByExtraFieldDataCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemByExtraFieldDataCompletedEventHandler updated = (getTrackerItemByExtraFieldDataCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemByExtraFieldDataCompletedEventHandler updated = (getTrackerItemByExtraFieldDataCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Each retry allocates a new combined delegate. Under heavy contention,
                     // several short-lived lists may be built before one is published.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemByExtraFieldDataCompletedEventHandler>(ref getTrackerItemByExtraFieldDataCompletedEvent, updated, previous);
@@ -175,7 +175,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemByExtraFieldDataCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemByExtraFieldDataCompletedEventHandler updated = (getTrackerItemByExtraFieldDataCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemByExtraFieldDataCompletedEventHandler updated = (getTrackerItemByExtraFieldDataCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // An unsubscribe that races with a subscribe of the same handler ends with
                     // that handler either present or absent. Which one depends on which exchange
                     // wins; no partial state is stored.
@@ -195,7 +195,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemsNewerThanExtraFieldCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemsNewerThanExtraFieldCompletedEventHandler updated = (getTrackerItemsNewerThanExtraFieldCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemsNewerThanExtraFieldCompletedEventHandler updated = (getTrackerItemsNewerThanExtraFieldCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The generic CompareExchange overload needs the field's exact delegate type.
                     // That is why Combine's result is cast back before the exchange.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemsNewerThanExtraFieldCompletedEventHandler>(ref getTrackerItemsNewerThanExtraFieldCompletedEvent, updated, previous);
@@ -207,7 +207,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemsNewerThanExtraFieldCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemsNewerThanExtraFieldCompletedEventHandler updated = (getTrackerItemsNewerThanExtraFieldCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemsNewerThanExtraFieldCompletedEventHandler updated = (getTrackerItemsNewerThanExtraFieldCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // When the loop exits, handler equals previous, which means updated was stored. The last value
                     // returned by CompareExchange is the list that was replaced.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemsNewerThanExtraFieldCompletedEventHandler>(ref getTrackerItemsNewerThanExtraFieldCompletedEvent, updated, previous);
@@ -226,7 +226,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemAssigneesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemAssigneesCompletedEventHandler updated = (getTrackerItemAssigneesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemAssigneesCompletedEventHandler updated = (getTrackerItemAssigneesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Contention affects only this event's field. Other events each have their own
                     // field and their own retry loop.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemAssigneesCompletedEventHandler>(ref getTrackerItemAssigneesCompletedEvent, updated, previous);
@@ -238,7 +238,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemAssigneesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemAssigneesCompletedEventHandler updated = (getTrackerItemAssigneesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemAssigneesCompletedEventHandler updated = (getTrackerItemAssigneesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // After the last handler is removed the field is null again. Any code that
                     // raises the event must check for null on a copied snapshot.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemAssigneesCompletedEventHandler>(ref getTrackerItemAssigneesCompletedEvent, updated, previous);
@@ -256,7 +256,7 @@ namespace IxtaVan.renrofen5 {
                 deleteTrackerItemAssigneeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    deleteTrackerItemAssigneeCompletedEventHandler updated = (deleteTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    deleteTrackerItemAssigneeCompletedEventHandler updated = (deleteTrackerItemAssigneeCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The loop ends on the first pass unless another thread wrote the field
                     // between the read and the exchange.
                     handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemAssigneeCompletedEventHandler>(ref deleteTrackerItemAssigneeCompletedEvent, updated, previous);
@@ -268,7 +268,7 @@ namespace IxtaVan.renrofen5 {
                 deleteTrackerItemAssigneeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    deleteTrackerItemAssigneeCompletedEventHandler updated = (deleteTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    deleteTrackerItemAssigneeCompletedEventHandler updated = (deleteTrackerItemAssigneeCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing a handler that was never added performs a successful exchange of previous
                     // with itself, so the list is left as it was.
                     handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemAssigneeCompletedEventHandler>(ref deleteTrackerItemAssigneeCompletedEvent, updated, previous);
@@ -286,7 +286,7 @@ namespace IxtaVan.renrofen5 {
                 updateTrackerItemAssigneeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    updateTrackerItemAssigneeCompletedEventHandler updated = (updateTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    updateTrackerItemAssigneeCompletedEventHandler updated = (updateTrackerItemAssigneeCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Duplicates are not filtered. Callers that may subscribe repeatedly must
                     // unsubscribe first, or the handler runs once per subscription.
                     handler = System.Threading.Interlocked.CompareExchange<updateTrackerItemAssigneeCompletedEventHandler>(ref updateTrackerItemAssigneeCompletedEvent, updated, previous);
@@ -298,7 +298,7 @@ namespace IxtaVan.renrofen5 {
                 updateTrackerItemAssigneeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    updateTrackerItemAssigneeCompletedEventHandler updated = (updateTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    updateTrackerItemAssigneeCompletedEventHandler updated = (updateTrackerItemAssigneeCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Remove matches on target and method. A new delegate built from the same
                     // instance method of the same object removes the earlier subscription.
                     handler = System.Threading.Interlocked.CompareExchange<updateTrackerItemAssigneeCompletedEventHandler>(ref updateTrackerItemAssigneeCompletedEvent, updated, previous);
@@ -316,7 +316,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerItemAssigneeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerItemAssigneeCompletedEventHandler updated = (addTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerItemAssigneeCompletedEventHandler updated = (addTrackerItemAssigneeCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The published list is a new object, so a raise already in progress on the
                     // old list does not see this handler until the next completion.
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerItemAssigneeCompletedEventHandler>(ref addTrackerItemAssigneeCompletedEvent, updated, previous);
@@ -328,7 +328,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerItemAssigneeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerItemAssigneeCompletedEventHandler updated = (addTrackerItemAssigneeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerItemAssigneeCompletedEventHandler updated = (addTrackerItemAssigneeCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Likewise, a handler removed here may still run once if a raise had already
                     // copied the old list.
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerItemAssigneeCompletedEventHandler>(ref addTrackerItemAssigneeCompletedEvent, updated, previous);
@@ -346,7 +346,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemMessagesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemMessagesCompletedEventHandler updated = (getTrackerItemMessagesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemMessagesCompletedEventHandler updated = (getTrackerItemMessagesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The retry loop is safe only because Combine has no side effects. Running it
                     // more than once just discards the extra lists.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessagesCompletedEventHandler>(ref getTrackerItemMessagesCompletedEvent, updated, previous);
@@ -358,7 +358,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemMessagesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemMessagesCompletedEventHandler updated = (getTrackerItemMessagesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemMessagesCompletedEventHandler updated = (getTrackerItemMessagesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A null result means no subscribers remain.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessagesCompletedEventHandler>(ref getTrackerItemMessagesCompletedEvent, updated, previous);
                 }
@@ -375,7 +375,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemMessageArrayCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemMessageArrayCompletedEventHandler updated = (getTrackerItemMessageArrayCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemMessageArrayCompletedEventHandler updated = (getTrackerItemMessageArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The generic CompareExchange works because delegate types are reference
                     // types. The comparison is by reference, not by content.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageArrayCompletedEventHandler>(ref getTrackerItemMessageArrayCompletedEvent, updated, previous);
@@ -387,7 +387,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemMessageArrayCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemMessageArrayCompletedEventHandler updated = (getTrackerItemMessageArrayCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemMessageArrayCompletedEventHandler updated = (getTrackerItemMessageArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Same reference-identity retry as the remove accessors above.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageArrayCompletedEventHandler>(ref getTrackerItemMessageArrayCompletedEvent, updated, previous);
                 }
@@ -404,7 +404,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemMessageCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemMessageCompletedEventHandler updated = (getTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemMessageCompletedEventHandler updated = (getTrackerItemMessageCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageCompletedEventHandler>(ref getTrackerItemMessageCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -415,7 +415,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemMessageCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemMessageCompletedEventHandler updated = (getTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemMessageCompletedEventHandler updated = (getTrackerItemMessageCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemMessageCompletedEventHandler>(ref getTrackerItemMessageCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -431,7 +431,7 @@ namespace IxtaVan.renrofen5 {
                 deleteTrackerItemMessageCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    deleteTrackerItemMessageCompletedEventHandler updated = (deleteTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    deleteTrackerItemMessageCompletedEventHandler updated = (deleteTrackerItemMessageCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The first subscriber replaces null. Later subscribers extend the list in
                     // order.
                     handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemMessageCompletedEventHandler>(ref deleteTrackerItemMessageCompletedEvent, updated, previous);
@@ -443,7 +443,7 @@ namespace IxtaVan.renrofen5 {
                 deleteTrackerItemMessageCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    deleteTrackerItemMessageCompletedEventHandler updated = (deleteTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    deleteTrackerItemMessageCompletedEventHandler updated = (deleteTrackerItemMessageCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemMessageCompletedEventHandler>(ref deleteTrackerItemMessageCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -459,7 +459,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerItemMessageCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerItemMessageCompletedEventHandler updated = (addTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerItemMessageCompletedEventHandler updated = (addTrackerItemMessageCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerItemMessageCompletedEventHandler>(ref addTrackerItemMessageCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -471,7 +471,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerItemMessageCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerItemMessageCompletedEventHandler updated = (addTrackerItemMessageCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerItemMessageCompletedEventHandler updated = (addTrackerItemMessageCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerItemMessageCompletedEventHandler>(ref addTrackerItemMessageCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -487,7 +487,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemScmCommitsCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemScmCommitsCompletedEventHandler updated = (getTrackerItemScmCommitsCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemScmCommitsCompletedEventHandler updated = (getTrackerItemScmCommitsCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Under contention, a thread may retry any number of times, but each failed
                     // pass means another thread made progress.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemScmCommitsCompletedEventHandler>(ref getTrackerItemScmCommitsCompletedEvent, updated, previous);
@@ -500,7 +500,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemScmCommitsCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemScmCommitsCompletedEventHandler updated = (getTrackerItemScmCommitsCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemScmCommitsCompletedEventHandler updated = (getTrackerItemScmCommitsCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemScmCommitsCompletedEventHandler>(ref getTrackerItemScmCommitsCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -516,7 +516,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemTimesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemTimesCompletedEventHandler updated = (getTrackerItemTimesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemTimesCompletedEventHandler updated = (getTrackerItemTimesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange writes the whole list at once, so no thread ever sees a
                     // half-built list.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimesCompletedEventHandler>(ref getTrackerItemTimesCompletedEvent, updated, previous);
@@ -529,7 +529,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemTimesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemTimesCompletedEventHandler updated = (getTrackerItemTimesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemTimesCompletedEventHandler updated = (getTrackerItemTimesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimesCompletedEventHandler>(ref getTrackerItemTimesCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -545,7 +545,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemTimeArrayCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemTimeArrayCompletedEventHandler updated = (getTrackerItemTimeArrayCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemTimeArrayCompletedEventHandler updated = (getTrackerItemTimeArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeArrayCompletedEventHandler>(ref getTrackerItemTimeArrayCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -556,7 +556,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemTimeArrayCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemTimeArrayCompletedEventHandler updated = (getTrackerItemTimeArrayCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemTimeArrayCompletedEventHandler updated = (getTrackerItemTimeArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeArrayCompletedEventHandler>(ref getTrackerItemTimeArrayCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -572,7 +572,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemTimeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemTimeCompletedEventHandler updated = (getTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemTimeCompletedEventHandler updated = (getTrackerItemTimeCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeCompletedEventHandler>(ref getTrackerItemTimeCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -583,7 +583,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemTimeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemTimeCompletedEventHandler updated = (getTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemTimeCompletedEventHandler updated = (getTrackerItemTimeCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemTimeCompletedEventHandler>(ref getTrackerItemTimeCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -599,7 +599,7 @@ namespace IxtaVan.renrofen5 {
                 deleteTrackerItemTimeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    deleteTrackerItemTimeCompletedEventHandler updated = (deleteTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    deleteTrackerItemTimeCompletedEventHandler updated = (deleteTrackerItemTimeCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemTimeCompletedEventHandler>(ref deleteTrackerItemTimeCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -610,7 +610,7 @@ namespace IxtaVan.renrofen5 {
                 deleteTrackerItemTimeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    deleteTrackerItemTimeCompletedEventHandler updated = (deleteTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    deleteTrackerItemTimeCompletedEventHandler updated = (deleteTrackerItemTimeCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<deleteTrackerItemTimeCompletedEventHandler>(ref deleteTrackerItemTimeCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -626,7 +626,7 @@ namespace IxtaVan.renrofen5 {
                 updateTrackerItemTimeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    updateTrackerItemTimeCompletedEventHandler updated = (updateTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    updateTrackerItemTimeCompletedEventHandler updated = (updateTrackerItemTimeCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<updateTrackerItemTimeCompletedEventHandler>(ref updateTrackerItemTimeCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -637,7 +637,7 @@ namespace IxtaVan.renrofen5 {
                 updateTrackerItemTimeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    updateTrackerItemTimeCompletedEventHandler updated = (updateTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    updateTrackerItemTimeCompletedEventHandler updated = (updateTrackerItemTimeCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<updateTrackerItemTimeCompletedEventHandler>(ref updateTrackerItemTimeCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -653,7 +653,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerItemTimeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerItemTimeCompletedEventHandler updated = (addTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerItemTimeCompletedEventHandler updated = (addTrackerItemTimeCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerItemTimeCompletedEventHandler>(ref addTrackerItemTimeCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -664,7 +664,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerItemTimeCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerItemTimeCompletedEventHandler updated = (addTrackerItemTimeCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerItemTimeCompletedEventHandler updated = (addTrackerItemTimeCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerItemTimeCompletedEventHandler>(ref addTrackerItemTimeCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -680,7 +680,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerMyQueuesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerMyQueuesCompletedEventHandler updated = (getTrackerMyQueuesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerMyQueuesCompletedEventHandler updated = (getTrackerMyQueuesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Same combine-and-exchange step as the other events. The order of handlers is
                     // the order in which exchanges succeed.
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerMyQueuesCompletedEventHandler>(ref getTrackerMyQueuesCompletedEvent, updated, previous);
@@ -693,7 +693,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerMyQueuesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerMyQueuesCompletedEventHandler updated = (getTrackerMyQueuesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerMyQueuesCompletedEventHandler updated = (getTrackerMyQueuesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerMyQueuesCompletedEventHandler>(ref getTrackerMyQueuesCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -709,7 +709,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerMyQueueCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerMyQueueCompletedEventHandler updated = (addTrackerMyQueueCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerMyQueueCompletedEventHandler updated = (addTrackerMyQueueCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerMyQueueCompletedEventHandler>(ref addTrackerMyQueueCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -720,7 +720,7 @@ namespace IxtaVan.renrofen5 {
                 addTrackerMyQueueCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    addTrackerMyQueueCompletedEventHandler updated = (addTrackerMyQueueCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    addTrackerMyQueueCompletedEventHandler updated = (addTrackerMyQueueCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<addTrackerMyQueueCompletedEventHandler>(ref addTrackerMyQueueCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -736,7 +736,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemDuplicatesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemDuplicatesCompletedEventHandler updated = (getTrackerItemDuplicatesCompletedEventHandler)(object)System.Delegate.Combine((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemDuplicatesCompletedEventHandler updated = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemDuplicatesCompletedEventHandler>(ref getTrackerItemDuplicatesCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
@@ -748,7 +748,7 @@ namespace IxtaVan.renrofen5 {
                 getTrackerItemDuplicatesCompletedEventHandler previous;
                 do {
                     previous = handler;
-                    getTrackerItemDuplicatesCompletedEventHandler updated = (getTrackerItemDuplicatesCompletedEventHandler)(object)System.Delegate.Remove((System.Delegate)previous, (System.Delegate)value);
+                    getTrackerItemDuplicatesCompletedEventHandler updated = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     handler = System.Threading.Interlocked.CompareExchange<getTrackerItemDuplicatesCompletedEventHandler>(ref getTrackerItemDuplicatesCompletedEvent, updated, previous);
                 }
                 while ((object)handler != (object)previous);
