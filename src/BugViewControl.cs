@@ -901,7 +901,7 @@ namespace IxtaVan
                 // The cache is a shared instance, so SetBug is called right before BuildList. The
                 // build then sees this item and not whichever item last used the cache.
                 depsCache.SetBug(bug);
-                bugDependencies = depsCache.BuildList(bugDependencies); ;
+                bugDependencies = depsCache.BuildList(bugDependencies);
 
             }
             catch (Exception e)
@@ -953,7 +953,7 @@ namespace IxtaVan
                 bugDuplicates = dependencies;
                 depsCache = IxtaVan.Classes.DependenciesCache.GetInstance();
                 depsCache.SetBug(bug);
-                bugDuplicates = depsCache.BuildList(bugDuplicates); ;
+                bugDuplicates = depsCache.BuildList(bugDuplicates);
 
             }
             catch (Exception e)
@@ -1804,7 +1804,7 @@ namespace IxtaVan
             // toolstrip are only ever touched on the UI thread.
             if (this.InvokeRequired)
             {
-                this.Invoke(new CheckFinishedDelegate(this.CheckFinished)); ;
+                this.Invoke(new CheckFinishedDelegate(this.CheckFinished));
             }
             else
             {

@@ -35,7 +35,7 @@ namespace IxtaVan
 
             this.docFiles = null;
             docFilesList.Clear();
-            RenroFenService service = RenroFenService.getInstance(); ;
+            RenroFenService service = RenroFenService.getInstance();
 
 
             labelProgress.Text = "Loading...";

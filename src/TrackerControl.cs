@@ -231,11 +231,10 @@ namespace IxtaVan
                 return;
             }
 
-            IAsyncResult r = ar;
-            BugListWorkDelegate work = (BugListWorkDelegate)r.AsyncState;
+            BugListWorkDelegate work = (BugListWorkDelegate)ar.AsyncState;
             try
             {
-                work.EndInvoke(r);
+                work.EndInvoke(ar);
             }
             catch (Exception exception)
             {
@@ -308,11 +307,10 @@ namespace IxtaVan
                 return;
             }
 
-            IAsyncResult r = ar;
-            BugListForQueryWorkDelegate work = (BugListForQueryWorkDelegate)r.AsyncState;
+            BugListForQueryWorkDelegate work = (BugListForQueryWorkDelegate)ar.AsyncState;
             try
             {
-                work.EndInvoke(r);
+                work.EndInvoke(ar);
             }
             catch (Exception exception)
             {
