@@ -103,7 +103,7 @@ namespace IxtaVan {
                 docFileVersionWorkDelegate dafvd = LoadVersions;
                 dafvd.BeginInvoke(docFileVersionCallback, dafvd);
 
-                if (RenroFenService._version > 450)
+                if (RenroFenService._version > RenroFenService.Version.v450)
                 {
                     AsyncCallback docTagCallback = new AsyncCallback(docTagAsyncCallbackMethod);
                     docTagWorkDelegate GetTag = LoadTags;
@@ -304,7 +304,7 @@ namespace IxtaVan {
                 ShowAssociations();
                 ShowVersions();
 
-                if (RenroFenService._version > 450)
+                if (RenroFenService._version > RenroFenService.Version.v450)
                 {
                     LoadTags();
                     ShowTags();
@@ -894,7 +894,7 @@ namespace IxtaVan {
         /// </summary>
         protected void UpdateFileTabDisplays(int project_id)
         {
-            if (RenroFenService._version > 450)
+            if (RenroFenService._version > RenroFenService.Version.v450)
             {
                 DocmanProjectSetting dps = getDocmanProjectSettings();
                 if (!dps.show_tags_tab)

@@ -80,7 +80,7 @@ namespace IxtaVan
             // Binds the combos to their lists now, as .NET does when they are added; Mono would wait until shown.
             this.BindingContext = new BindingContext();
             // Bug 1186: Edit Queries not working for older GF versions.
-            if (RenroFenService._version == 450)
+            if (RenroFenService._version == RenroFenService.Version.v450)
             {
                 this.manageQueriesButton.Visible = false;
             }
