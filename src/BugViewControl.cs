@@ -408,17 +408,15 @@ namespace IxtaVan
                     asyncDep.BeginInvoke(depCallback, asyncDep);
 
                     AsyncCallback duplicateCallBack = new AsyncCallback(this.BugDuplicateAsyncCallbackMethod);
-                    BugDuplicateWorkDelegate asyncCommit2 = new BugDuplicateWorkDelegate(this.LoadDuplicates);
-                    asyncCommit2.BeginInvoke(duplicateCallBack, asyncCommit2);
+                    BugDuplicateWorkDelegate asyncDuplicate = new BugDuplicateWorkDelegate(this.LoadDuplicates);
+                    asyncDuplicate.BeginInvoke(duplicateCallBack, asyncDuplicate);
 
                     AsyncCallback associationCallBack = new AsyncCallback(this.BugAssociationAsyncCallbackMethod);
                     BugAssociationWorkDelegate asyncAssociation = new BugAssociationWorkDelegate(this.LoadAssociations);
                     asyncAssociation.BeginInvoke(associationCallBack, asyncAssociation);
 
                     AsyncCallback timetrackingCallBack = new AsyncCallback(this.BugTimeTrackingAsyncCallbackMethod);
-                    // The time-tracking loader is wrapped in the association delegate type. It has
-                    // the same no-argument signature, so the call behaves the same.
-                    BugAssociationWorkDelegate asyncTimeTracking = new BugAssociationWorkDelegate(this.LoadTimeTracking);
+                    BugTimeTrackingWorkDelegate asyncTimeTracking = new BugTimeTrackingWorkDelegate(this.LoadTimeTracking);
                     asyncTimeTracking.BeginInvoke(timetrackingCallBack, asyncTimeTracking);
 
                     AsyncCallback tagCallBack = new AsyncCallback(this.BugTagAsyncCallbackMethod);
@@ -840,12 +838,12 @@ namespace IxtaVan
 
             if (this.bugTimeTracking != null)
             {
-                foreach (TimeTracking association in this.bugTimeTracking)
+                foreach (TimeTracking entry in this.bugTimeTracking)
                 {
                     // Only entries for this item are shown, even if the server returns others.
-                    if (association.tracker_item_id == (int)bug.ID)
+                    if (entry.tracker_item_id == bug.ID)
                     {
-                        this.timetracking.Add(association);
+                        this.timetracking.Add(entry);
                     }
                 }
 
@@ -927,30 +925,29 @@ namespace IxtaVan
                     this.duplicateBugs.Clear();
                 }
                 renrofen5.TrackerItemDuplicate[] duplicates = service.getDuplicates(bug.ID);
-                // Named "dependencies" but holds the duplicate targets, one per server duplicate
-                // record and in the same order.
-                Bug[] dependencies = new Bug[duplicates.Length];
-                for (int i = 0; i < dependencies.Length; i++)
+                // One duplicate target per server duplicate record and in the same order.
+                Bug[] duplicateTargets = new Bug[duplicates.Length];
+                for (int i = 0; i < duplicateTargets.Length; i++)
                 {
                     foreach (Bug d in bugList)
                     {
                         if (duplicates[i].duplicate_of_tracker_item_id == d.ID)
                         {
-                            dependencies[i] = d;
+                            duplicateTargets[i] = d;
                             break;
                         }
                     }
 
-                    if (dependencies[i] == null)
+                    if (duplicateTargets[i] == null)
                     {
-                        dependencies[i] = new Bug();
-                        dependencies[i].ID = duplicates[i].duplicate_of_tracker_item_id;
-                        dependencies[i].TrackerID = 0;
+                        duplicateTargets[i] = new Bug();
+                        duplicateTargets[i].ID = duplicates[i].duplicate_of_tracker_item_id;
+                        duplicateTargets[i].TrackerID = 0;
                     }
 
                 }
 
-                bugDuplicates = dependencies;
+                bugDuplicates = duplicateTargets;
                 depsCache = IxtaVan.Classes.DependenciesCache.GetInstance();
                 depsCache.SetBug(bug);
                 bugDuplicates = depsCache.BuildList(bugDuplicates);
@@ -1111,18 +1108,16 @@ namespace IxtaVan
         {
             this.trackerTypes.Clear();
             bool foundCurrent = false;
-            // The loop variable hides the field this.tracker. Inside the loop, "tracker" is the
-            // list entry and "this.tracker" is the item's own tracker.
-            foreach (Tracker tracker in this.tracker.ProjectTrackers)
+            foreach (Tracker projectTracker in this.tracker.ProjectTrackers)
             {
-                this.trackerTypes.Add(tracker);
+                this.trackerTypes.Add(projectTracker);
                 if (!foundCurrent)
                 {
                     // The binding position is advanced once per tracker until the current tracker
                     // has been added. As a result the tracker type combo ends up on the current
                     // tracker rather than on the first one in the project list.
                     this.trackerTypes.MoveNext();
-                    if (tracker.ID == this.tracker.ID)
+                    if (projectTracker.ID == this.tracker.ID)
                     {
                         foundCurrent = true;
                     }
