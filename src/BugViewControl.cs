@@ -860,14 +860,6 @@ namespace IxtaVan
             try
             {
 
-                if (this.InvokeRequired)
-                {
-                    this.Invoke(new MethodInvoker(this.dependentBugs.Clear));
-                }
-                else
-                {
-                    this.dependentBugs.Clear();
-                }
                 // Keeps the order of bug.Dependencies; entry i of the result corresponds to
                 // dependency i.
                 Bug[] dependencies = new Bug[bug.Dependencies.Length];
@@ -916,14 +908,6 @@ namespace IxtaVan
             try
             {
 
-                if (this.InvokeRequired)
-                {
-                    this.Invoke(new MethodInvoker(this.duplicateBugs.Clear));
-                }
-                else
-                {
-                    this.duplicateBugs.Clear();
-                }
                 renrofen5.TrackerItemDuplicate[] duplicates = service.getDuplicates(bug.ID);
                 // One duplicate target per server duplicate record and in the same order.
                 Bug[] duplicateTargets = new Bug[duplicates.Length];
