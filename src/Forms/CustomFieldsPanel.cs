@@ -217,8 +217,6 @@ namespace IxtaVan.Forms
 					AddMultiselectBox(Field, Value);
 					break;
 				case 7:
-					AddMultiselectBox(Field, Value);
-					break;
 				case 12:
 					AddMultiselectBox(Field, Value);
 					break;
