@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using ICSharpCode.SharpZipLib.GZip;
 
@@ -41,7 +43,7 @@ namespace IxtaVan
             SSLBox.Enabled = true;
             SSLBox.Checked = Boolean.Parse((String)key.GetValue("SSL", "True"));
             loginField.Text = (String)key.GetValue("Username", "");
-            passField.Text = (String)key.GetValue("Password", "");
+            passField.Text = UnprotectPassword((String)key.GetValue("Password", ""));
             rememberBox.Checked = Boolean.Parse((String)key.GetValue("Remember", "True"));
 		}
 
@@ -288,7 +290,7 @@ namespace IxtaVan
                 if (rememberBox.Checked)
                 {
                     key.SetValue("Username", username);
-                    key.SetValue("Password", password);
+                    key.SetValue("Password", ProtectPassword(password));
                 }
                 else
                 {
@@ -354,12 +356,31 @@ namespace IxtaVan
             if (rememberBox.Checked)
             {
                 key.SetValue("Username", loginField.Text);
-                key.SetValue("Password", passField.Text);
+                key.SetValue("Password", ProtectPassword(passField.Text));
             }
             else
             {
                 key.SetValue("Username", "");
                 key.SetValue("Password", "");
+            }
+        }
+
+        // The remembered password is kept encrypted for the current Windows user only.
+        private static string ProtectPassword(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+
+        // A password that cannot be decrypted, such as one saved in plain text before, is asked for again.
+        private static string UnprotectPassword(string stored)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(stored), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception)
+            {
+                return "";
             }
         }
 

@@ -51,9 +51,13 @@ namespace IxtaVan.Tests
                 Find<TextBox>(main, "loginField").Text = "ann";
                 Find<TextBox>(main, "passField").Text = "pw";
                 Find<TextBox>(main, "serverField").Text = "127.0.0.1:80800";
+                Find<CheckBox>(main, "rememberBox").Checked = true;
                 Assert.Single(Answering(() => Find<Button>(main, "loginButton").PerformClick()));
                 Assert.True(Find<Button>(main, "loginButton").Enabled);
             }
+            // the remembered password is not kept in plain text, and the next login view reads it back
+            Assert.NotEqual("pw", Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\RenroFen Group\\IxtaVan").GetValue("Password"));
+            Assert.Equal("pw", Find<TextBox>(new RenroFenControl(), "passField").Text);
         }
 
         [Fact]
