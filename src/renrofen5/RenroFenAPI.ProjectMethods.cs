@@ -646,7 +646,7 @@ namespace IxtaVan.renrofen5 {
         /// Sends a batch of ids in one call and returns the matching trails. Invoke resolves the
         /// method by the name getAuditTrailArray, not by the action string.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#getAuditTrail", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://gforge6.com#getAuditTrailArray", RequestNamespace="http://gforge6.com", ResponseNamespace="http://gforge6.com")]
         [return: System.Xml.Serialization.SoapElementAttribute("getAuditTrail")]
         public AuditTrail[] getAuditTrailArray(string sessionHash, int[] audit_trail_id) {
             // audit_trail_id is an int array; a null array is sent as nil.
