@@ -569,24 +569,22 @@ namespace IxtaVan
 					// add the documents/files
 					RenroFenService renrofen = RenroFenService.getInstance();
 					renrofen5.DocmanFolder[] docFolders = renrofen.getDocmanFolders(project.group_id);
+					Hashtable folderNodes = new Hashtable();
 					foreach (renrofen5.DocmanFolder docFolder in docFolders) {
 						TreeNode docNode = new TreeNode(docFolder.folder_name);
 						docNode.ImageKey = "Folder";
 						docNode.SelectedImageKey = "Folder";
 						docNode.Tag = docFolder;
-						// A subfolder is placed only when its parent is a top-level node already
-						// added, so folders nested deeper, or listed before their parent, are
-						// dropped from the tree.
+						folderNodes[docFolder.docman_folder_id] = docNode;
+					}
+					// A subfolder goes under its parent's node at any depth, wherever the parent
+					// stands in the list.
+					foreach (renrofen5.DocmanFolder docFolder in docFolders) {
+						TreeNode docNode = (TreeNode)folderNodes[docFolder.docman_folder_id];
 						if (docFolder.parent_folder_id == 0) {
 							currNode.Nodes.Add(docNode);
-						} else {
-							foreach (TreeNode node in currNode.Nodes) {
-								renrofen5.DocmanFolder nodeFolder = (renrofen5.DocmanFolder)node.Tag;
-								if (nodeFolder.docman_folder_id == docFolder.parent_folder_id) {
-									node.Nodes.Add(docNode);
-									break;
-								}
-							}
+						} else if (folderNodes[docFolder.parent_folder_id] != null) {
+							((TreeNode)folderNodes[docFolder.parent_folder_id]).Nodes.Add(docNode);
 						}
 					}
 				}
@@ -605,10 +603,11 @@ namespace IxtaVan
         {
 			if (e.Node.Tag.GetType() == typeof(renrofen5.DocmanFolder)) {
 				renrofen5.DocmanFolder docFolder = (renrofen5.DocmanFolder)e.Node.Tag;
-				// A cancelled edit gives a null label and an emptied one gives ""; both leave the
-				// folder name and the server untouched.
-				if (e.Label != null && e.Label != "" ) {
-					docFolder.folder_name = e.Label;
+				// A cancelled or unchanged edit gives a null label and an emptied one gives ""; both
+				// leave the folder name as it is, and the server untouched unless the folder is new.
+				if (e.Label != null && e.Label != "" || docFolder.docman_folder_id == 0) {
+					if (e.Label != null && e.Label != "")
+						docFolder.folder_name = e.Label;
 					RenroFenService renrofen = RenroFenService.getInstance();
 					// A new folder keeps the server id returned here, so a later rename updates it
 					// instead of adding a duplicate.

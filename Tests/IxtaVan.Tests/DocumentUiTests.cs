@@ -37,6 +37,17 @@ namespace IxtaVan.Tests
                 Assert.Equal("Reports 2024", s.getDocmanFolder(id).folder_name);
                 Assert.Equal("Documents: Reports 2024", ((Window)host.List.trackerWindows[0]).Caption);
 
+                // a new folder left at its default name is made too, and a folder two levels down is back after a refresh
+                menu.Items["addFolderToolStripMenuItem"].PerformClick();
+                TreeNode sub = host.Tree.SelectedNode;
+                Raise(host.Tree, "OnAfterLabelEdit", new NodeLabelEditEventArgs(sub, null));
+                Assert.Equal(id, s.getDocmanFolder(((DocmanFolder)sub.Tag).docman_folder_id).parent_folder_id);
+                menu.Items["addFolderToolStripMenuItem"].PerformClick();
+                Raise(host.Tree, "OnAfterLabelEdit", new NodeLabelEditEventArgs(host.Tree.SelectedNode, "Deep"));
+                host.List.LoadTrackers();
+                host.Tree.SelectedNode = host.Expand("Demo Project", 1).Nodes.Cast<TreeNode>().Single(n => n.Text == "Reports 2024");
+                Assert.Equal("Deep", host.Tree.SelectedNode.Nodes[0].Nodes[0].Text);
+
                 Answering(() => menu.Items["deleteFolderToolStripMenuItem"].PerformClick());
                 Assert.DoesNotContain(s.getDocmanFolders(10), f => f.docman_folder_id == id);
                 // the closed folder window is no longer listed, so a later rename or logout does not reach it
