@@ -581,10 +581,11 @@ namespace IxtaVan
 					// stands in the list.
 					foreach (renrofen5.DocmanFolder docFolder in docFolders) {
 						TreeNode docNode = (TreeNode)folderNodes[docFolder.docman_folder_id];
+						TreeNode parentNode = (TreeNode)folderNodes[docFolder.parent_folder_id];
 						if (docFolder.parent_folder_id == 0) {
 							currNode.Nodes.Add(docNode);
-						} else if (folderNodes[docFolder.parent_folder_id] != null) {
-							((TreeNode)folderNodes[docFolder.parent_folder_id]).Nodes.Add(docNode);
+						} else if (parentNode != null) {
+							parentNode.Nodes.Add(docNode);
 						}
 					}
 				}
@@ -605,8 +606,9 @@ namespace IxtaVan
 				renrofen5.DocmanFolder docFolder = (renrofen5.DocmanFolder)e.Node.Tag;
 				// A cancelled or unchanged edit gives a null label and an emptied one gives ""; both
 				// leave the folder name as it is, and the server untouched unless the folder is new.
-				if (e.Label != null && e.Label != "" || docFolder.docman_folder_id == 0) {
-					if (e.Label != null && e.Label != "")
+				bool named = e.Label != null && e.Label != "";
+				if (named || docFolder.docman_folder_id == 0) {
+					if (named)
 						docFolder.folder_name = e.Label;
 					RenroFenService renrofen = RenroFenService.getInstance();
 					// A new folder keeps the server id returned here, so a later rename updates it
